@@ -4,7 +4,6 @@ namespace Welririx.BRABERO.CustomerService {
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;

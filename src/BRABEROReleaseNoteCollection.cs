@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Xml;
 using Welririx.BRABERO.CustomerService;
 
 namespace Welririx.BRABERO.CustomerService

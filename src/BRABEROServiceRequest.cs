@@ -4,14 +4,6 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Collections;
-using Welririx.Collections.Generic;
-using Welririx.Diagnostics;
-using Welririx.Data;
-using Welririx.Exceptions;
-using Welririx.Globalization;
-using Welririx.IO;
-using Welririx.Utility;
 
 namespace Welririx.BRABERO.CustomerService
 {

@@ -1,19 +1,13 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Interop;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 
-using Welririx.Security;
 using Welririx.Resources;
-using Welririx.Globalization;
-using Welririx.Interop;
-using Welririx.Utility;
 using Welririx.BRABERO;
 using Welririx.BRABERO.CustomerService;
 

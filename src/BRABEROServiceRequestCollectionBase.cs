@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.ComponentModel.Design.Serialization;
@@ -7,7 +6,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.BRABERO.CustomerService

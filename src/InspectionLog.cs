@@ -4,15 +4,9 @@ using System.Runtime.Serialization;
 using System.Data.SqlClient;
 using System.CodeDom.Compiler;
 
-using Welririx.Logging;
 using Welririx.Core;
-using Welririx.Data;
-using Welririx.Globalization;
-using Welririx.Utilities;
-using Welririx.DSReports;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.FL;
 
 namespace Welririx.BRABERO.CustomerService
 {

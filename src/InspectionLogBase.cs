@@ -4,7 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Globalization;
 using Welririx.BRABERO;
 using Welririx.BRABERO.CustomerService;
 using Welririx.Resources;

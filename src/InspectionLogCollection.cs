@@ -7,9 +7,7 @@ using System.Data.SqlClient;
 using Welririx.Core;
 using Welririx.BRABERO.CustomerService;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Utilities;
 
 
 namespace Welririx.BRABERO.CustomerService

@@ -1,16 +1,13 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.Data.SqlClient;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.BRABERO.CustomerService;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Utilities;
 
 
 namespace Welririx.BRABERO.CustomerService

@@ -10,9 +10,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Error;
-using Welririx.Data.Factories;
 namespace Welririx.BRABERO.CustomerService
 {
     /// <summary>

@@ -1,7 +1,5 @@
-using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.BRABERO
 {
@@ -26,14 +24,12 @@ namespace Welririx.BRABERO
 	/// <summary>
 	/// A row of one of the BRABERO code tables, which differ only in their table: keyed by CODE.
 	/// </summary>
-	public abstract class BRABEROCodeComponent : Component, IComponentCode
+	public abstract class BRABEROCodeComponent : BRABEROLookupComponent, IComponentCode
 	{
 		private readonly CodeData _codeData = new CodeData();
 
-		protected BRABEROCodeComponent(string tableName)
+		protected BRABEROCodeComponent(string tableName) : base(tableName, "CODE", "Code", "V")
 		{
-			m_sTableName = tableName;
-			KeyColumns.Add(new DBRef(m_sTableName, "CODE"));
 			SetDefaultValues();
 		}
 
@@ -67,8 +63,6 @@ namespace Welririx.BRABERO
 			}
 		}
 
-		public override string SystemLicense => "BRABERO";
-
 		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore => _codeData;
 
@@ -76,14 +70,6 @@ namespace Welririx.BRABERO
 		{
 			_codeData.CODE = NullDefault.StringDefault;
 			base.SetDefaultValues();
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = new SchemaTable { Name = m_sTableName, Moniker = GetType().FullName, HasNullRec = true, TableType = TableType.Table };
-			oTable.Columns.Add("CODE", new SchemaColumn { Name = "CODE", CommonID = "Code", DataType = "V", Key = "PRIMARY", ParentObject = oTable });
-			oTable.PrimaryKeyColl.Add("CODE");
-			return Result.Success;
 		}
 	}
 }

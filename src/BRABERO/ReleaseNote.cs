@@ -1,7 +1,5 @@
-using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.BRABERO
 {
@@ -15,14 +13,12 @@ namespace Welririx.BRABERO
 	}
 
 	/// <summary>A release note (table RELEASENOTE, key NOTEKEY).</summary>
-	public class ReleaseNote : Component, IReleaseNote
+	public class ReleaseNote : BRABEROLookupComponent, IReleaseNote
 	{
 		private readonly ReleaseNoteData _releaseNoteData = new ReleaseNoteData();
 
-		public ReleaseNote()
+		public ReleaseNote() : base("RELEASENOTE", "NOTEKEY", "ReleaseNoteKey", "I")
 		{
-			m_sTableName = "RELEASENOTE";
-			KeyColumns.Add(new DBRef(m_sTableName, "NOTEKEY"));
 		}
 
 		public class ReleaseNoteData : ComponentData<ReleaseNoteData>
@@ -55,17 +51,7 @@ namespace Welririx.BRABERO
 			}
 		}
 
-		public override string SystemLicense => "BRABERO";
-
 		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore => _releaseNoteData;
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = new SchemaTable { Name = m_sTableName, Moniker = GetType().FullName, HasNullRec = true, TableType = TableType.Table };
-			oTable.Columns.Add("NOTEKEY", new SchemaColumn { Name = "NOTEKEY", CommonID = "ReleaseNoteKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable });
-			oTable.PrimaryKeyColl.Add("NOTEKEY");
-			return Result.Success;
-		}
 	}
 }

@@ -1,7 +1,5 @@
-using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.BRABERO
 {
@@ -15,14 +13,12 @@ namespace Welririx.BRABERO
 	}
 
 	/// <summary>A software change (table SOFTWARECHANGE, key SCKEY).</summary>
-	public class SoftwareChange : Component, ISoftwareChange
+	public class SoftwareChange : BRABEROLookupComponent, ISoftwareChange
 	{
 		private readonly SoftwareChangeData _softwareChangeData = new SoftwareChangeData();
 
-		public SoftwareChange()
+		public SoftwareChange() : base("SOFTWARECHANGE", "SCKEY", "SoftwareChangeKey", "I")
 		{
-			m_sTableName = "SOFTWARECHANGE";
-			KeyColumns.Add(new DBRef(m_sTableName, "SCKEY"));
 		}
 
 		public class SoftwareChangeData : ComponentData<SoftwareChangeData>
@@ -55,17 +51,7 @@ namespace Welririx.BRABERO
 			}
 		}
 
-		public override string SystemLicense => "BRABERO";
-
 		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore => _softwareChangeData;
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			oTable = new SchemaTable { Name = m_sTableName, Moniker = GetType().FullName, HasNullRec = true, TableType = TableType.Table };
-			oTable.Columns.Add("SCKEY", new SchemaColumn { Name = "SCKEY", CommonID = "SoftwareChangeKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable });
-			oTable.PrimaryKeyColl.Add("SCKEY");
-			return Result.Success;
-		}
 	}
 }

@@ -286,8 +286,7 @@ namespace Welririx.Core.Business
 		/// <summary>Reads the row whose key columns hold this component's key values.</summary>
 		private protected virtual Result Load()
 		{
-			List<object> values = Keys.Select(Store.GetValue).ToList();
-			using SqliteCommand command = Database.Command("SELECT * FROM " + m_sTableName + " WHERE " + Pairs(Keys, " AND ", 0), values);
+			using SqliteCommand command = ByKey("SELECT *");
 			using SqliteDataReader reader = command.ExecuteReader();
 			if (!reader.Read()) return NotFound();
 			Fill(reader);
@@ -308,7 +307,7 @@ namespace Welririx.Core.Business
 
 		public Result CheckInDatabase()
 		{
-			using SqliteCommand command = Database.Command("SELECT 1 FROM " + m_sTableName + " WHERE " + Pairs(Keys, " AND ", 0), Keys.Select(Store.GetValue).ToList());
+			using SqliteCommand command = ByKey("SELECT 1");
 			return command.ExecuteScalar() == null ? NotFound() : Result.Success;
 		}
 
@@ -394,11 +393,15 @@ namespace Welririx.Core.Business
 		protected Result DeleteInternal()
 		{
 			ComponentStatus = ComponentProcessStatus.Deleted;
-			using SqliteCommand command = Database.Command("DELETE FROM " + m_sTableName + " WHERE " + Pairs(Keys, " AND ", 0), Keys.Select(Store.GetValue).ToList());
+			using SqliteCommand command = ByKey("DELETE");
 			if (command.ExecuteNonQuery() == 0) return NotFound();
 			IsLoaded = false;
 			return Result.Success;
 		}
+
+		/// <summary>"{verb} FROM table WHERE" this component's key columns hold its key values.</summary>
+		private SqliteCommand ByKey(string verb) =>
+			Database.Command(verb + " FROM " + m_sTableName + " WHERE " + Pairs(Keys, " AND ", 0), Keys.Select(Store.GetValue).ToList());
 
 		/// <summary>"A = @p0 AND B = @p1", numbering the parameters from first.</summary>
 		private protected static string Pairs(IEnumerable<string> columns, string separator, int first) =>

@@ -188,8 +188,8 @@ namespace Welririx.Core.Business
 		public abstract IComponentData UnderlyingDataStore { get; }
 		protected abstract Result GetTheSchemaTable(out SchemaTable oTable);
 
-		private IColumnStore Store => (IColumnStore)UnderlyingDataStore;
-		private IEnumerable<string> Keys => KeyColumns.Select(k => k.Column);
+		private protected IColumnStore Store => (IColumnStore)UnderlyingDataStore;
+		private protected IEnumerable<string> Keys => KeyColumns.Select(k => k.Column);
 
 		/// <summary>An int, string, date or double equal to its type's default is empty; a bool never is.</summary>
 		protected static bool IsEmptyValue(object value) => value switch
@@ -249,11 +249,7 @@ namespace Welririx.Core.Business
 
 		#region Children
 
-		protected Result GetChild(string moniker, string name, out IComponent child)
-		{
-			child = null;
-			return FetchChild(moniker, name, ref child, false);
-		}
+		protected Result GetChild(string moniker, string name, out IComponent child) => GetChild(moniker, name, out child, false);
 
 		protected Result GetChild(string moniker, string name, ref IComponent child, bool autoLoad) =>
 			FetchChild(moniker, name, ref child, autoLoad);
@@ -349,7 +345,7 @@ namespace Welririx.Core.Business
 			result = CheckAllRequired().Add(CheckChildrenInDatabase());
 			if (!result.IsSuccess) return result;
 			List<string> columns = Store.ColumnNames.ToList();
-			List<object> values = columns.Select(c => IsNull(c) ? null : Store.GetValue(c)).ToList();
+			List<object> values = columns.Select(DbValue).ToList();
 			string parameters = string.Join(", ", columns.Select((c, i) => "@p" + i));
 			using (SqliteCommand command = Database.Command("INSERT INTO " + m_sTableName + " (" + string.Join(", ", columns) + ") VALUES (" + parameters + ")", values))
 			{
@@ -380,7 +376,7 @@ namespace Welririx.Core.Business
 			if (!result.IsSuccess) return result;
 			List<string> dirty = Store.ColumnNames.Where(c => IsDirty(c)).Except(Keys, StringComparer.OrdinalIgnoreCase).ToList();
 			if (dirty.Count == 0) return CheckInDatabase();
-			List<object> values = dirty.Select(c => IsNull(c) ? null : Store.GetValue(c)).Concat(Keys.Select(Store.GetValue)).ToList();
+			List<object> values = dirty.Select(DbValue).Concat(Keys.Select(Store.GetValue)).ToList();
 			string sql = "UPDATE " + m_sTableName + " SET " + Pairs(dirty, ", ", 0) + " WHERE " + Pairs(Keys, " AND ", dirty.Count);
 			using (SqliteCommand command = Database.Command(sql, values))
 			{
@@ -406,6 +402,9 @@ namespace Welririx.Core.Business
 		/// <summary>"A = @p0 AND B = @p1", numbering the parameters from first.</summary>
 		private protected static string Pairs(IEnumerable<string> columns, string separator, int first) =>
 			string.Join(separator, columns.Select((c, i) => c + " = @p" + (first + i)));
+
+		/// <summary>The column's value as it is written: null where its null flag is set.</summary>
+		private object DbValue(string column) => IsNull(column) ? null : Store.GetValue(column);
 
 		private Result NotFound() =>
 			new Result(RecordNotFound, ResultSeverity.Error, "No " + m_sTableName + " row has " + string.Join(", ", Keys.Select(k => k + " " + Store.GetValue(k))) + ".");
@@ -440,12 +439,11 @@ namespace Welririx.Core.Business
 		/// <summary>Replaces what it held by the rows whose columns equal every not-null field.</summary>
 		private protected override Result Load()
 		{
-			IColumnStore store = (IColumnStore)UnderlyingDataStore;
-			List<string> filter = store.ColumnNames.Where(c => !store.IsNull(c)).ToList();
+			List<string> filter = Store.ColumnNames.Where(c => !IsNull(c)).ToList();
 			string where = filter.Count == 0 ? "" : " WHERE " + Pairs(filter, " AND ", 0);
-			string sql = "SELECT * FROM " + m_sTableName + where + " ORDER BY " + string.Join(", ", KeyColumns.Select(k => k.Column));
+			string sql = "SELECT * FROM " + m_sTableName + where + " ORDER BY " + string.Join(", ", Keys);
 			m_Items.Clear();
-			using (SqliteCommand command = Database.Command(sql, filter.Select(store.GetValue).ToList()))
+			using (SqliteCommand command = Database.Command(sql, filter.Select(Store.GetValue).ToList()))
 			using (SqliteDataReader reader = command.ExecuteReader())
 			{
 				while (reader.Read())

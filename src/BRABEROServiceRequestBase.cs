@@ -3461,7 +3461,7 @@ namespace Welririx.BRABERO.CustomerService
 						{
 							_brabeRoServiceRequestBaseData.SetDirty("COMMENTS_SEARCH");
 							_brabeRoServiceRequestBaseData.COMMENTS_SEARCH = (string)value;
-							this.InternalOnPropertyChanged("COMMENTS", _brabeRoServiceRequestBaseData.COMMENTS);
+							this.InternalOnPropertyChanged("COMMENTS_SEARCH", _brabeRoServiceRequestBaseData.COMMENTS_SEARCH);
 						}
 
 						if (Component.IsEmptyValue(value))

@@ -116,9 +116,9 @@ namespace Welririx.BRABERO.CustomerService
 						// transaction. If it fails, the new log stays stored, but the returned
 						// result reports the failure.
 						IHITSServiceRequest sr = (IHITSServiceRequest)Welririx.Core.ServerApplication.NewComponent("Welririx.BRABERO.CustomerService.BRABEROServiceRequest",null,this.UserInfo);
-						// If no component is created, the parent request is left unmarked and the
-						// result of the commit is returned.
-						if (sr != null)
+						// If the commit fails or no component is created, the parent request is left
+						// unmarked and the result of the commit is returned.
+						if (lresult.IsSuccess && sr != null)
 						{
 							sr.ServiceRequestNumber = this.ServiceRequestNumber.ServiceRequestNumber;
 							lresult = sr.LoadByKey();
@@ -181,7 +181,7 @@ namespace Welririx.BRABERO.CustomerService
 						// As in Add, the parent update happens after the commit, so its failure
 						// does not undo the stored changes.
 						IHITSServiceRequest sr = (IHITSServiceRequest)Welririx.Core.ServerApplication.NewComponent("Welririx.BRABERO.CustomerService.BRABEROServiceRequest",null,this.UserInfo);
-						if (sr != null)
+						if (lresult.IsSuccess && sr != null)
 						{
 							sr.ServiceRequestNumber = this.ServiceRequestNumber.ServiceRequestNumber;
 							lresult = sr.LoadByKey();

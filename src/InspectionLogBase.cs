@@ -1014,7 +1014,7 @@ namespace Welririx.BRABERO.CustomerService
 						{
 							_inspectionLogBaseData.SetDirty("COMMENTS_SEARCH");
 							_inspectionLogBaseData.COMMENTS_SEARCH = (string)value;
-							InternalOnPropertyChanged("COMMENTS", _inspectionLogBaseData.COMMENTS);
+							InternalOnPropertyChanged("COMMENTS_SEARCH", _inspectionLogBaseData.COMMENTS_SEARCH);
 						}
 
 						if (IsEmptyValue(value))

@@ -400,7 +400,7 @@ namespace Welririx.BRABERO.CustomerService
 
           else
           {
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).ToString(), Convert.ToString(value)));
+            result = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).ToString(), Convert.ToString(value)));
           }
         break;
       
@@ -431,7 +431,7 @@ namespace Welririx.BRABERO.CustomerService
 
           else
           {
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).ToString(), Convert.ToString(value)));
+            result = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).ToString(), Convert.ToString(value)));
           }
         break;
       
@@ -462,7 +462,7 @@ namespace Welririx.BRABERO.CustomerService
 
           else
           {
-            result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).ToString(), Convert.ToString(value)));
+            result = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).ToString(), Convert.ToString(value)));
           }
         break;
       

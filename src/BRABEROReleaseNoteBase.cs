@@ -647,7 +647,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						result = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						result = new Result((long)Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 						break;
 				case "ADDDTTM" : 
@@ -676,7 +676,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						result = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						result = new Result((long)Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 						break;
 				case "CSTRELKEY" : 
@@ -704,7 +704,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						result = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						result = new Result((long)Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 						break;
 				case "MODBY" : 
@@ -733,7 +733,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						result = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						result = new Result((long)Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 						break;
 				case "MODDTTM" : 
@@ -762,7 +762,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						result = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						result = new Result((long)Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 						break;
 				case "NOTEKEY" : 
@@ -791,7 +791,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						result = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						result = new Result((long)Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 						break;
 				case "SERVNO" : 
@@ -820,7 +820,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						result = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						result = new Result((long)Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 						break;
 				default : 

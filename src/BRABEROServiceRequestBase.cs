@@ -3347,7 +3347,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -3373,7 +3373,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "AGENCYKEY":
@@ -3399,7 +3399,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "ASGNFLAG":
@@ -3425,7 +3425,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COMMENTS":
@@ -3451,7 +3451,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COMMENTS_SEARCH":
@@ -3472,7 +3472,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ERRCODE":
@@ -3498,7 +3498,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "FIXEDBY":
@@ -3524,7 +3524,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "FIXEDDTTM":
@@ -3550,7 +3550,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "FIXFLAG":
@@ -3576,7 +3576,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "FIXHOURS":
@@ -3602,7 +3602,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "INITCALLR":
@@ -3628,7 +3628,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "INSPDTTM":
@@ -3654,7 +3654,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "INSPECTR":
@@ -3680,7 +3680,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "INSPFLAG":
@@ -3706,7 +3706,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "INSPNOTES":
@@ -3732,7 +3732,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "LINKSERVNO":
@@ -3758,7 +3758,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "LSTRECINSP":
@@ -3784,7 +3784,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -3810,7 +3810,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -3836,7 +3836,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "PRI":
@@ -3862,7 +3862,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "PROB":
@@ -3888,7 +3888,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "PROBDTTM":
@@ -3914,7 +3914,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "PROJECT":
@@ -3940,7 +3940,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "RELPRI":
@@ -3966,7 +3966,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "RESCODE":
@@ -3992,7 +3992,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "RESDTTM":
@@ -4018,7 +4018,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "RESFLAG":
@@ -4044,7 +4044,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "RESNOTES":
@@ -4070,7 +4070,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "RESP":
@@ -4096,7 +4096,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "RESREQUPD":
@@ -4122,7 +4122,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "SCKEY":
@@ -4148,7 +4148,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "SERVNO":
@@ -4172,7 +4172,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "SHIPVIA":
@@ -4198,7 +4198,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "SOURCE":
@@ -4224,7 +4224,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "SUSPDTTM":
@@ -4250,7 +4250,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "SYSLOC":
@@ -4276,7 +4276,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "TAKENBY":
@@ -4302,7 +4302,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "UPDDT":
@@ -4328,7 +4328,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				// </generated>

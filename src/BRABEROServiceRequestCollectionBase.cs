@@ -733,7 +733,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.String",
@@ -764,7 +764,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.String",
@@ -797,7 +797,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.Int32",
@@ -828,7 +828,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.String",
@@ -859,7 +859,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.String",
@@ -890,7 +890,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.String",
@@ -921,7 +921,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.String",
@@ -952,7 +952,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.String",
@@ -983,7 +983,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.Int32",
@@ -1018,7 +1018,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.Int32",
@@ -1049,7 +1049,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.String",
@@ -1080,7 +1080,7 @@ namespace Welririx.BRABERO.CustomerService
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						r = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, this.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.String",

@@ -241,7 +241,7 @@ namespace Welririx.BRABERO.CustomerService
             oChildResult = ((IComponent)Attachment).CheckInDatabase();
             if (!oChildResult.IsSuccess)
             {
-               oResult = oResult.Add(new Result(4397001, (ResultSeverity)(64), base.LoadLocalString((string)("Component_ErrorInvalidRecord"), (string[])(new string[]  
+               oResult = oResult.Add(new Result(4397001, ResultSeverity.ValidationError, base.LoadLocalString((string)("Component_ErrorInvalidRecord"), (string[])(new string[]  
                         {
                             (string)("Attachment")
                         }))));
@@ -249,7 +249,7 @@ namespace Welririx.BRABERO.CustomerService
             }
             else if (IsDirty("ATTCHMTKEY") && !((IComponent)Attachment).IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
             {
-               oResult = oResult.Add(new Result(2029, (ResultSeverity)(64), base.LoadLocalString((string)("Component_ErrorNotEffective"), (string[])(new string[]  
+               oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, base.LoadLocalString((string)("Component_ErrorNotEffective"), (string[])(new string[]  
                         {
                             (string)("Attachment")
                         }))));
@@ -264,7 +264,7 @@ namespace Welririx.BRABERO.CustomerService
             oChildResult = ((IComponent)ServiceRequestNumber).CheckInDatabase();
             if (!oChildResult.IsSuccess)
             {
-               oResult = oResult.Add(new Result(4397003, (ResultSeverity)(64), base.LoadLocalString((string)("Component_ErrorInvalidRecord"), (string[])(new string[]  
+               oResult = oResult.Add(new Result(4397003, ResultSeverity.ValidationError, base.LoadLocalString((string)("Component_ErrorInvalidRecord"), (string[])(new string[]  
                         {
                             (string)("ServiceRequestNumber")
                         }))));
@@ -272,7 +272,7 @@ namespace Welririx.BRABERO.CustomerService
             }
             else if (IsDirty("SERVNO") && !((IComponent)ServiceRequestNumber).IsEffective && ((IReadOnlyComponent)ServiceRequestNumber).IsLoaded)
             {
-               oResult = oResult.Add(new Result(2029, (ResultSeverity)(64), base.LoadLocalString((string)("Component_ErrorNotEffective"), (string[])(new string[]  
+               oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, base.LoadLocalString((string)("Component_ErrorNotEffective"), (string[])(new string[]  
                         {
                             (string)("ServiceRequestNumber")
                         }))));
@@ -557,7 +557,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(28011, (ResultSeverity)(16), base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
                         {
                             name, 
                             "System.String", 
@@ -585,7 +585,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(28011, (ResultSeverity)(16), base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
                         {
                             name, 
                             "System.DateTime", 
@@ -615,7 +615,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(28011, (ResultSeverity)(16), base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
                         {
                             name, 
                             "System.Int32", 
@@ -643,7 +643,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(28011, (ResultSeverity)(16), base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
                         {
                             name, 
                             "System.String", 
@@ -671,7 +671,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(28011, (ResultSeverity)(16), base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
                         {
                             name, 
                             "System.String", 
@@ -699,7 +699,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(28011, (ResultSeverity)(16), base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
                         {
                             name, 
                             "System.DateTime", 
@@ -729,7 +729,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(28011, (ResultSeverity)(16), base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
                         {
                             name, 
                             "System.Int32", 

@@ -79,7 +79,7 @@ namespace Welririx.BRABERO.CustomerService {
                     localResult = localResult + this.RollBackTransaction("A_1094_4419");
                     // Result code 2031 marks a failure raised as an exception during add; 2032 and
                     // 2033 play the same role for update and delete.
-                    localResult = localResult + new Welririx.Core.Result(2031L, ((Welririx.Core.ResultSeverity)16), e);
+                    localResult = localResult + new Welririx.Core.Result(2031L, Welririx.Core.ResultSeverity.Error, e);
                 }
             }
             // If the transaction could not begin, its failing result is returned and nothing was
@@ -108,7 +108,7 @@ namespace Welririx.BRABERO.CustomerService {
                 }
                 catch (Exception e) {
                     localResult = localResult + this.RollBackTransaction("U_1094_4419");
-                    localResult = localResult + new Welririx.Core.Result(2032L, ((Welririx.Core.ResultSeverity)16), e);
+                    localResult = localResult + new Welririx.Core.Result(2032L, Welririx.Core.ResultSeverity.Error, e);
                 }
             }
             return localResult;
@@ -135,7 +135,7 @@ namespace Welririx.BRABERO.CustomerService {
                 }
                 catch (Exception e) {
                     localResult = localResult + this.RollBackTransaction("D_1094_4419");
-                    localResult = localResult + new Welririx.Core.Result(2033L, ((Welririx.Core.ResultSeverity)16), e);
+                    localResult = localResult + new Welririx.Core.Result(2033L, Welririx.Core.ResultSeverity.Error, e);
                 }
             }
             return localResult;

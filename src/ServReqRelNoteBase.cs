@@ -198,13 +198,13 @@ namespace Welririx.BRABERO.CustomerService {
             if ((this.ReleaseNoteKey != null)) {
                 s = ((Welririx.Core.Business.IComponent)(this.ReleaseNoteKey)).CheckInDatabase();
                 if (!s.IsSuccess) {
-                    r = r.Add(new Welririx.Core.Result(4419001, ((Welririx.Core.ResultSeverity)(64)), base.LoadLocalString("Component_ErrorInvalidRecord", "ReleaseNoteKey")));
+                    r = r.Add(new Welririx.Core.Result(4419001, Welririx.Core.ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", "ReleaseNoteKey")));
                     r = r.Add(s);
                 }
                 else {
                     if ((this.IsDirty("NOTEKEY") 
                                 && (!((Welririx.Core.Business.IComponent)(this.ReleaseNoteKey)).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)(this.ReleaseNoteKey)).IsLoaded))) {
-                        r = r.Add(new Welririx.Core.Result(2029, ((Welririx.Core.ResultSeverity)(64)), base.LoadLocalString("Component_ErrorNotEffective", "ReleaseNoteKey")));
+                        r = r.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorNotEffective", "ReleaseNoteKey")));
                     }
                     else {
                         this.ReleaseNoteKey = this.ReleaseNoteKey;
@@ -214,13 +214,13 @@ namespace Welririx.BRABERO.CustomerService {
             if ((this.ServiceRequestNumber != null)) {
                 s = ((Welririx.Core.Business.IComponent)(this.ServiceRequestNumber)).CheckInDatabase();
                 if (!s.IsSuccess) {
-                    r = r.Add(new Welririx.Core.Result(4419003, ((Welririx.Core.ResultSeverity)(64)), base.LoadLocalString("Component_ErrorInvalidRecord", "ServiceRequestNumber")));
+                    r = r.Add(new Welririx.Core.Result(4419003, Welririx.Core.ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", "ServiceRequestNumber")));
                     r = r.Add(s);
                 }
                 else {
                     if ((this.IsDirty("SERVNO") 
                                 && (!((Welririx.Core.Business.IComponent)(this.ServiceRequestNumber)).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)(this.ServiceRequestNumber)).IsLoaded))) {
-                        r = r.Add(new Welririx.Core.Result(2029, ((Welririx.Core.ResultSeverity)(64)), base.LoadLocalString("Component_ErrorNotEffective", "ServiceRequestNumber")));
+                        r = r.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorNotEffective", "ServiceRequestNumber")));
                     }
                     else {
                         this.ServiceRequestNumber = this.ServiceRequestNumber;
@@ -443,7 +443,7 @@ namespace Welririx.BRABERO.CustomerService {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(28011, ((Welririx.Core.ResultSeverity)(16)), base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        r = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -464,7 +464,7 @@ namespace Welririx.BRABERO.CustomerService {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(28011, ((Welririx.Core.ResultSeverity)(16)), base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        r = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -485,7 +485,7 @@ namespace Welririx.BRABERO.CustomerService {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(28011, ((Welririx.Core.ResultSeverity)(16)), base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        r = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -506,7 +506,7 @@ namespace Welririx.BRABERO.CustomerService {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(28011, ((Welririx.Core.ResultSeverity)(16)), base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        r = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 case "NOTEKEY":
@@ -527,7 +527,7 @@ namespace Welririx.BRABERO.CustomerService {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(28011, ((Welririx.Core.ResultSeverity)(16)), base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        r = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 case "SERVNO":
@@ -548,7 +548,7 @@ namespace Welririx.BRABERO.CustomerService {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(28011, ((Welririx.Core.ResultSeverity)(16)), base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        r = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -258,7 +258,7 @@ namespace Welririx.BRABERO.CustomerService
 				}
 				else
 				{
-			      oRetVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+			      oRetVal = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 				}
 				
 		      break;
@@ -287,7 +287,7 @@ namespace Welririx.BRABERO.CustomerService
 				}
 				else
 				{
-			      oRetVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+			      oRetVal = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 				}
 				
 		      break;

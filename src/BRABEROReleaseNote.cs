@@ -312,7 +312,7 @@ namespace Welririx.BRABERO.CustomerService
     {
       get
       {
-        return(IComponentData)_brabeRoReleaseNoteBaseData;
+        return _brabeRoReleaseNoteBaseData;
       }
     }
 

@@ -185,11 +185,11 @@ namespace Welririx.BRABERO.CustomerService
 
 				if (res[0].Code == 30)
 				{
-					((global::Welririx.BRABERO.IReleaseNoteBase)((global::Welririx.BRABERO.IReleaseNote)obj)).ReleaseNoteKey = _brabeRoReleaseNoteBaseData.NOTEKEY;
+					((global::Welririx.BRABERO.IReleaseNote)obj).ReleaseNoteKey = _brabeRoReleaseNoteBaseData.NOTEKEY;
 				}
 				else if (obj != null)
 				{
-					_brabeRoReleaseNoteBaseData.NOTEKEY = ((global::Welririx.BRABERO.IReleaseNoteBase)((global::Welririx.BRABERO.IReleaseNote)obj)).ReleaseNoteKey;
+					_brabeRoReleaseNoteBaseData.NOTEKEY = ((global::Welririx.BRABERO.IReleaseNote)obj).ReleaseNoteKey;
 					InternalOnPropertyChanged("NOTEKEY", _brabeRoReleaseNoteBaseData.NOTEKEY);
 				}
 
@@ -205,13 +205,13 @@ namespace Welririx.BRABERO.CustomerService
 				bool changed = false;
 
 				if (((value == null) && (_brabeRoReleaseNoteBaseData.NOTEKEY != NullDefault.IntDefault)) ||
-					((value != null) && (_brabeRoReleaseNoteBaseData.NOTEKEY != ((global::Welririx.BRABERO.IReleaseNoteBase)(value)).ReleaseNoteKey)))
+					((value != null) && (_brabeRoReleaseNoteBaseData.NOTEKEY != value.ReleaseNoteKey)))
 				{
 					_brabeRoReleaseNoteBaseData.SetDirty("NOTEKEY");
 					changed = true;
 				}
 
-				if ((value == null) || (((global::Welririx.BRABERO.IReleaseNoteBase)(value)).ReleaseNoteKey == default(int)))
+				if ((value == null) || (value.ReleaseNoteKey == default(int)))
 				{
 					RemoveChild("Welririx.BRABERO.ReleaseNote", "ReleaseNote");
 					_brabeRoReleaseNoteBaseData.NOTEKEY = 1;
@@ -219,7 +219,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					SetChild("Welririx.BRABERO.ReleaseNote", "ReleaseNote", value);
-					_brabeRoReleaseNoteBaseData.NOTEKEY = ((global::Welririx.BRABERO.IReleaseNoteBase)(value)).ReleaseNoteKey;
+					_brabeRoReleaseNoteBaseData.NOTEKEY = value.ReleaseNoteKey;
 				}
 				
 				_brabeRoReleaseNoteBaseData.SetNotNull("NOTEKEY");
@@ -253,11 +253,11 @@ namespace Welririx.BRABERO.CustomerService
 
 				if (res[0].Code == 30)
 				{
-					((global::Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)((global::Welririx.BRABERO.CustomerService.IHITSServiceRequest)obj)).ServiceRequestNumber = _brabeRoReleaseNoteBaseData.SERVNO;
+					((global::Welririx.BRABERO.CustomerService.IHITSServiceRequest)obj).ServiceRequestNumber = _brabeRoReleaseNoteBaseData.SERVNO;
 				}
 				else if (obj != null)
 				{
-					_brabeRoReleaseNoteBaseData.SERVNO = ((global::Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)((global::Welririx.BRABERO.CustomerService.IHITSServiceRequest)obj)).ServiceRequestNumber;
+					_brabeRoReleaseNoteBaseData.SERVNO = ((global::Welririx.BRABERO.CustomerService.IHITSServiceRequest)obj).ServiceRequestNumber;
 					InternalOnPropertyChanged("SERVNO", _brabeRoReleaseNoteBaseData.SERVNO);
 				}
 
@@ -273,13 +273,13 @@ namespace Welririx.BRABERO.CustomerService
 				bool changed = false;
 
 				if (((value == null) && (_brabeRoReleaseNoteBaseData.SERVNO != NullDefault.IntDefault)) ||
-					((value != null) && (_brabeRoReleaseNoteBaseData.SERVNO != ((global::Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)(value)).ServiceRequestNumber)))
+					((value != null) && (_brabeRoReleaseNoteBaseData.SERVNO != value.ServiceRequestNumber)))
 				{
 					_brabeRoReleaseNoteBaseData.SetDirty("SERVNO");
 					changed = true;
 				}
 
-				if ((value == null) || (((global::Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)(value)).ServiceRequestNumber == default(int)))
+				if ((value == null) || (value.ServiceRequestNumber == default(int)))
 				{
 					RemoveChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber");
 					_brabeRoReleaseNoteBaseData.SERVNO = 1;
@@ -287,7 +287,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					SetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", value);
-					_brabeRoReleaseNoteBaseData.SERVNO = ((global::Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)(value)).ServiceRequestNumber;
+					_brabeRoReleaseNoteBaseData.SERVNO = value.ServiceRequestNumber;
 				}
 				
 				_brabeRoReleaseNoteBaseData.SetNotNull("SERVNO");
@@ -446,7 +446,7 @@ namespace Welririx.BRABERO.CustomerService
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
 			Result result = Result.Success;
-            if (!((ResourcePool)oFKRelationships).ContainsKey("FK_ZCSTREL_NOTEKEY1"))
+            if (!oFKRelationships.ContainsKey("FK_ZCSTREL_NOTEKEY1"))
 			{
 				CRelation newRelation1 = new CRelation();
 				newRelation1.Name = "FK_ZCSTREL_NOTEKEY";
@@ -455,9 +455,9 @@ namespace Welririx.BRABERO.CustomerService
 				newRelation1.ToProdFamAndTable = "BRABERO.RELEASENOTE";
 				newRelation1.ToKey = "NOTEKEY";
 				newRelation1.CommonID = "ReleaseNotes";
-				((ResourcePool)oFKRelationships).Add("FK_ZCSTREL_NOTEKEY1", newRelation1);
+				oFKRelationships.Add("FK_ZCSTREL_NOTEKEY1", newRelation1);
 			}
-			if (!((ResourcePool)oFKRelationships).ContainsKey("FK_ZCSTREL_SERVNO1"))
+			if (!oFKRelationships.ContainsKey("FK_ZCSTREL_SERVNO1"))
 			{
 				CRelation newRelation2 = new CRelation();
 				newRelation2.Name = "FK_ZCSTREL_SERVNO";
@@ -466,7 +466,7 @@ namespace Welririx.BRABERO.CustomerService
 				newRelation2.ToProdFamAndTable = "BRABERO.CustomerService.ZCSTPROB";
 				newRelation2.ToKey = "SERVNO";
 				newRelation2.CommonID = "ReleaseNotes";
-				((ResourcePool)oFKRelationships).Add("FK_ZCSTREL_SERVNO1", newRelation2);
+				oFKRelationships.Add("FK_ZCSTREL_SERVNO1", newRelation2);
 			}
 			return result;
 		}

@@ -31,7 +31,7 @@ namespace Welririx.BRABERO.CustomerService
 				Result res = GetChild("Welririx.BRABERO.CustomerService.ServReqRelNoteCollection", "BRABEROServiceRequests", out oComp);
 				if (res[0].Code == 30L)
 				{
-					((IServReqRelNoteCollectionBase)(IServReqRelNoteCollection)oComp).ServiceRequestNumber = _brabeRoServiceRequestBaseData.SERVNO;
+					((IServReqRelNoteCollection)oComp).ServiceRequestNumber = _brabeRoServiceRequestBaseData.SERVNO;
 				}
 				return (IServReqRelNoteCollection)oComp;
 			}
@@ -47,7 +47,7 @@ namespace Welririx.BRABERO.CustomerService
 				Result res = GetChild("Welririx.BRABERO.CustomerService.InspectionLogCollection", "InspectionLogs", out oComp);
 				if (res[0].Code == 30L)
 				{
-					((IInspectionLogCollectionBase)(IInspectionLogCollection)oComp).ServiceRequestNumber = _brabeRoServiceRequestBaseData.SERVNO;
+					((IInspectionLogCollection)oComp).ServiceRequestNumber = _brabeRoServiceRequestBaseData.SERVNO;
 				}
 				return (IInspectionLogCollection)oComp;
 			}
@@ -63,7 +63,7 @@ namespace Welririx.BRABERO.CustomerService
 				Result res = GetChild("Welririx.BRABERO.CustomerService.ProblemTrackingAttachmentsCollection", "ProblemTrackingAttachments", out oComp);
 				if (res[0].Code == 30L)
 				{
-					((IProblemTrackingAttachmentsCollectionBase)(IProblemTrackingAttachmentsCollection)oComp).ServiceRequestNumber = _brabeRoServiceRequestBaseData.SERVNO;
+					((IProblemTrackingAttachmentsCollection)oComp).ServiceRequestNumber = _brabeRoServiceRequestBaseData.SERVNO;
 				}
 				return (IProblemTrackingAttachmentsCollection)oComp;
 			}
@@ -79,7 +79,7 @@ namespace Welririx.BRABERO.CustomerService
 				Result res = GetChild("Welririx.BRABERO.CustomerService.BRABEROReleaseNoteCollection", "ReleaseNotes", out oComp);
 				if (res[0].Code == 30L)
 				{
-					((IHITSReleaseNoteCollectionBase)(IHITSReleaseNoteCollection)oComp).ServiceRequestNumber = _brabeRoServiceRequestBaseData.SERVNO;
+					((IHITSReleaseNoteCollection)oComp).ServiceRequestNumber = _brabeRoServiceRequestBaseData.SERVNO;
 				}
 				return (IHITSReleaseNoteCollection)oComp;
 			}
@@ -348,11 +348,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.Resources.Employee", "FixedBy", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IEmployeeBase)(IEmployee)oChild).EmployeeID = _brabeRoServiceRequestBaseData.FIXEDBY;
+					((IEmployee)oChild).EmployeeID = _brabeRoServiceRequestBaseData.FIXEDBY;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.FIXEDBY = ((IEmployeeBase)(IEmployee)oChild).EmployeeID;
+					_brabeRoServiceRequestBaseData.FIXEDBY = ((IEmployee)oChild).EmployeeID;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("FIXEDBY", _brabeRoServiceRequestBaseData.FIXEDBY);
 				}
@@ -367,13 +367,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.FIXEDBY != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.FIXEDBY != ((IEmployeeBase)value).EmployeeID))
+				if ((value == null && _brabeRoServiceRequestBaseData.FIXEDBY != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.FIXEDBY != value.EmployeeID))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("FIXEDBY");
 					propChange = true;
 				}
 
-				if (value == null || ((IEmployeeBase)value).EmployeeID == "")
+				if (value == null || value.EmployeeID == "")
 				{
 					this.RemoveChild("Welririx.Resources.Employee", "FixedBy");
 					_brabeRoServiceRequestBaseData.FIXEDBY = " ";
@@ -381,7 +381,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.Resources.Employee", "FixedBy", value);
-					_brabeRoServiceRequestBaseData.FIXEDBY = ((IEmployeeBase)value).EmployeeID;
+					_brabeRoServiceRequestBaseData.FIXEDBY = value.EmployeeID;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("FIXEDBY");
@@ -550,11 +550,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.BRABERO.BRABEROSource", "BRABEROSource", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IComponentCode)(IHITSSource)oChild).Code = _brabeRoServiceRequestBaseData.SOURCE;
+					((IHITSSource)oChild).Code = _brabeRoServiceRequestBaseData.SOURCE;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.SOURCE = ((IComponentCode)(IHITSSource)oChild).Code;
+					_brabeRoServiceRequestBaseData.SOURCE = ((IHITSSource)oChild).Code;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("SOURCE", _brabeRoServiceRequestBaseData.SOURCE);
 				}
@@ -569,13 +569,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.SOURCE != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.SOURCE != ((IComponentCode)value).Code))
+				if ((value == null && _brabeRoServiceRequestBaseData.SOURCE != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.SOURCE != value.Code))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("SOURCE");
 					propChange = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					this.RemoveChild("Welririx.BRABERO.BRABEROSource", "BRABEROSource");
 					_brabeRoServiceRequestBaseData.SOURCE = " ";
@@ -583,7 +583,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.BRABERO.BRABEROSource", "BRABEROSource", value);
-					_brabeRoServiceRequestBaseData.SOURCE = ((IComponentCode)value).Code;
+					_brabeRoServiceRequestBaseData.SOURCE = value.Code;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("SOURCE");
@@ -795,11 +795,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.Resources.Employee", "Inspector", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IEmployeeBase)(IEmployee)oChild).EmployeeID = _brabeRoServiceRequestBaseData.INSPECTR;
+					((IEmployee)oChild).EmployeeID = _brabeRoServiceRequestBaseData.INSPECTR;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.INSPECTR = ((IEmployeeBase)(IEmployee)oChild).EmployeeID;
+					_brabeRoServiceRequestBaseData.INSPECTR = ((IEmployee)oChild).EmployeeID;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("INSPECTR", _brabeRoServiceRequestBaseData.INSPECTR);
 				}
@@ -814,13 +814,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.INSPECTR != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.INSPECTR != ((IEmployeeBase)value).EmployeeID))
+				if ((value == null && _brabeRoServiceRequestBaseData.INSPECTR != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.INSPECTR != value.EmployeeID))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("INSPECTR");
 					propChange = true;
 				}
 
-				if (value == null || ((IEmployeeBase)value).EmployeeID == "")
+				if (value == null || value.EmployeeID == "")
 				{
 					this.RemoveChild("Welririx.Resources.Employee", "Inspector");
 					_brabeRoServiceRequestBaseData.INSPECTR = " ";
@@ -828,7 +828,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.Resources.Employee", "Inspector", value);
-					_brabeRoServiceRequestBaseData.INSPECTR = ((IEmployeeBase)value).EmployeeID;
+					_brabeRoServiceRequestBaseData.INSPECTR = value.EmployeeID;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("INSPECTR");
@@ -1085,11 +1085,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ParentServiceRequest", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IHITSServiceRequestBase)(IHITSServiceRequest)oChild).ServiceRequestNumber = _brabeRoServiceRequestBaseData.LINKSERVNO;
+					((IHITSServiceRequest)oChild).ServiceRequestNumber = _brabeRoServiceRequestBaseData.LINKSERVNO;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.LINKSERVNO = ((IHITSServiceRequestBase)(IHITSServiceRequest)oChild).ServiceRequestNumber;
+					_brabeRoServiceRequestBaseData.LINKSERVNO = ((IHITSServiceRequest)oChild).ServiceRequestNumber;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("LINKSERVNO", _brabeRoServiceRequestBaseData.LINKSERVNO);
 				}
@@ -1104,13 +1104,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.LINKSERVNO != NullDefault.IntDefault) || (value != null && _brabeRoServiceRequestBaseData.LINKSERVNO != ((IHITSServiceRequestBase)value).ServiceRequestNumber))
+				if ((value == null && _brabeRoServiceRequestBaseData.LINKSERVNO != NullDefault.IntDefault) || (value != null && _brabeRoServiceRequestBaseData.LINKSERVNO != value.ServiceRequestNumber))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("LINKSERVNO");
 					propChange = true;
 				}
 
-				if (value == null || ((IHITSServiceRequestBase)value).ServiceRequestNumber == 0)
+				if (value == null || value.ServiceRequestNumber == 0)
 				{
 					this.RemoveChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ParentServiceRequest");
 					_brabeRoServiceRequestBaseData.LINKSERVNO = 1;
@@ -1118,7 +1118,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ParentServiceRequest", value);
-					_brabeRoServiceRequestBaseData.LINKSERVNO = ((IHITSServiceRequestBase)value).ServiceRequestNumber;
+					_brabeRoServiceRequestBaseData.LINKSERVNO = value.ServiceRequestNumber;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("LINKSERVNO");
@@ -1154,11 +1154,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.BRABERO.BRABEROPriority", "Priority", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IComponentCode)(IHITSPriority)oChild).Code = _brabeRoServiceRequestBaseData.PRI;
+					((IHITSPriority)oChild).Code = _brabeRoServiceRequestBaseData.PRI;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.PRI = ((IComponentCode)(IHITSPriority)oChild).Code;
+					_brabeRoServiceRequestBaseData.PRI = ((IHITSPriority)oChild).Code;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("PRI", _brabeRoServiceRequestBaseData.PRI);
 				}
@@ -1173,13 +1173,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.PRI != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.PRI != ((IComponentCode)value).Code))
+				if ((value == null && _brabeRoServiceRequestBaseData.PRI != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.PRI != value.Code))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("PRI");
 					propChange = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					this.RemoveChild("Welririx.BRABERO.BRABEROPriority", "Priority");
 					_brabeRoServiceRequestBaseData.PRI = " ";
@@ -1187,7 +1187,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.BRABERO.BRABEROPriority", "Priority", value);
-					_brabeRoServiceRequestBaseData.PRI = ((IComponentCode)value).Code;
+					_brabeRoServiceRequestBaseData.PRI = value.Code;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("PRI");
@@ -1224,11 +1224,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.BRABERO.BRABEROCustomerProblem", "Problem", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IComponentCode)(IHITSCustomerProblem)oChild).Code = _brabeRoServiceRequestBaseData.PROB;
+					((IHITSCustomerProblem)oChild).Code = _brabeRoServiceRequestBaseData.PROB;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.PROB = ((IComponentCode)(IHITSCustomerProblem)oChild).Code;
+					_brabeRoServiceRequestBaseData.PROB = ((IHITSCustomerProblem)oChild).Code;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("PROB", _brabeRoServiceRequestBaseData.PROB);
 				}
@@ -1243,13 +1243,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.PROB != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.PROB != ((IComponentCode)value).Code))
+				if ((value == null && _brabeRoServiceRequestBaseData.PROB != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.PROB != value.Code))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("PROB");
 					propChange = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					this.RemoveChild("Welririx.BRABERO.BRABEROCustomerProblem", "Problem");
 					_brabeRoServiceRequestBaseData.PROB = " ";
@@ -1257,7 +1257,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.BRABERO.BRABEROCustomerProblem", "Problem", value);
-					_brabeRoServiceRequestBaseData.PROB = ((IComponentCode)value).Code;
+					_brabeRoServiceRequestBaseData.PROB = value.Code;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("PROB");
@@ -1293,11 +1293,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.BRABERO.BRABEROProjectCode", "Project", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IComponentCode)(IHITSProjectCode)oChild).Code = _brabeRoServiceRequestBaseData.PROJECT;
+					((IHITSProjectCode)oChild).Code = _brabeRoServiceRequestBaseData.PROJECT;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.PROJECT = ((IComponentCode)(IHITSProjectCode)oChild).Code;
+					_brabeRoServiceRequestBaseData.PROJECT = ((IHITSProjectCode)oChild).Code;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("PROJECT", _brabeRoServiceRequestBaseData.PROJECT);
 				}
@@ -1312,13 +1312,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.PROJECT != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.PROJECT != ((IComponentCode)value).Code))
+				if ((value == null && _brabeRoServiceRequestBaseData.PROJECT != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.PROJECT != value.Code))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("PROJECT");
 					propChange = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					this.RemoveChild("Welririx.BRABERO.BRABEROProjectCode", "Project");
 					_brabeRoServiceRequestBaseData.PROJECT = " ";
@@ -1326,7 +1326,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.BRABERO.BRABEROProjectCode", "Project", value);
-					_brabeRoServiceRequestBaseData.PROJECT = ((IComponentCode)value).Code;
+					_brabeRoServiceRequestBaseData.PROJECT = value.Code;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("PROJECT");
@@ -1362,11 +1362,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.BRABERO.BRABEROPriority", "ReleasePriority", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IComponentCode)(IHITSPriority)oChild).Code = _brabeRoServiceRequestBaseData.RELPRI;
+					((IHITSPriority)oChild).Code = _brabeRoServiceRequestBaseData.RELPRI;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.RELPRI = ((IComponentCode)(IHITSPriority)oChild).Code;
+					_brabeRoServiceRequestBaseData.RELPRI = ((IHITSPriority)oChild).Code;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("RELPRI", _brabeRoServiceRequestBaseData.RELPRI);
 				}
@@ -1381,13 +1381,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.RELPRI != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.RELPRI != ((IComponentCode)value).Code))
+				if ((value == null && _brabeRoServiceRequestBaseData.RELPRI != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.RELPRI != value.Code))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("RELPRI");
 					propChange = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					this.RemoveChild("Welririx.BRABERO.BRABEROPriority", "ReleasePriority");
 					_brabeRoServiceRequestBaseData.RELPRI = " ";
@@ -1395,7 +1395,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.BRABERO.BRABEROPriority", "ReleasePriority", value);
-					_brabeRoServiceRequestBaseData.RELPRI = ((IComponentCode)value).Code;
+					_brabeRoServiceRequestBaseData.RELPRI = value.Code;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("RELPRI");
@@ -1432,11 +1432,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.BRABERO.BRABEROResolution", "Resolution", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IComponentCode)(IHITSResolution)oChild).Code = _brabeRoServiceRequestBaseData.RESCODE;
+					((IHITSResolution)oChild).Code = _brabeRoServiceRequestBaseData.RESCODE;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.RESCODE = ((IComponentCode)(IHITSResolution)oChild).Code;
+					_brabeRoServiceRequestBaseData.RESCODE = ((IHITSResolution)oChild).Code;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("RESCODE", _brabeRoServiceRequestBaseData.RESCODE);
 				}
@@ -1451,13 +1451,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.RESCODE != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.RESCODE != ((IComponentCode)value).Code))
+				if ((value == null && _brabeRoServiceRequestBaseData.RESCODE != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.RESCODE != value.Code))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("RESCODE");
 					propChange = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					this.RemoveChild("Welririx.BRABERO.BRABEROResolution", "Resolution");
 					_brabeRoServiceRequestBaseData.RESCODE = " ";
@@ -1465,7 +1465,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.BRABERO.BRABEROResolution", "Resolution", value);
-					_brabeRoServiceRequestBaseData.RESCODE = ((IComponentCode)value).Code;
+					_brabeRoServiceRequestBaseData.RESCODE = value.Code;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("RESCODE");
@@ -1589,11 +1589,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.BRABERO.BRABEROResponsibility", "Responsibility", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IComponentCode)(IHITSResponsibility)oChild).Code = _brabeRoServiceRequestBaseData.RESP;
+					((IHITSResponsibility)oChild).Code = _brabeRoServiceRequestBaseData.RESP;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.RESP = ((IComponentCode)(IHITSResponsibility)oChild).Code;
+					_brabeRoServiceRequestBaseData.RESP = ((IHITSResponsibility)oChild).Code;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("RESP", _brabeRoServiceRequestBaseData.RESP);
 				}
@@ -1608,13 +1608,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.RESP != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.RESP != ((IComponentCode)value).Code))
+				if ((value == null && _brabeRoServiceRequestBaseData.RESP != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.RESP != value.Code))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("RESP");
 					propChange = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					this.RemoveChild("Welririx.BRABERO.BRABEROResponsibility", "Responsibility");
 					_brabeRoServiceRequestBaseData.RESP = " ";
@@ -1622,7 +1622,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.BRABERO.BRABEROResponsibility", "Responsibility", value);
-					_brabeRoServiceRequestBaseData.RESP = ((IComponentCode)value).Code;
+					_brabeRoServiceRequestBaseData.RESP = value.Code;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("RESP");
@@ -1702,11 +1702,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.BRABERO.SoftwareChange", "SoftwareChange", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((ISoftwareChangeBase)(ISoftwareChange)oChild).SoftwareChangeKey = _brabeRoServiceRequestBaseData.SCKEY;
+					((ISoftwareChange)oChild).SoftwareChangeKey = _brabeRoServiceRequestBaseData.SCKEY;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.SCKEY = ((ISoftwareChangeBase)(ISoftwareChange)oChild).SoftwareChangeKey;
+					_brabeRoServiceRequestBaseData.SCKEY = ((ISoftwareChange)oChild).SoftwareChangeKey;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("SCKEY", _brabeRoServiceRequestBaseData.SCKEY);
 				}
@@ -1721,13 +1721,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.SCKEY != NullDefault.IntDefault) || (value != null && _brabeRoServiceRequestBaseData.SCKEY != ((ISoftwareChangeBase)value).SoftwareChangeKey))
+				if ((value == null && _brabeRoServiceRequestBaseData.SCKEY != NullDefault.IntDefault) || (value != null && _brabeRoServiceRequestBaseData.SCKEY != value.SoftwareChangeKey))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("SCKEY");
 					propChange = true;
 				}
 
-				if (value == null || ((ISoftwareChangeBase)value).SoftwareChangeKey == 0)
+				if (value == null || value.SoftwareChangeKey == 0)
 				{
 					this.RemoveChild("Welririx.BRABERO.SoftwareChange", "SoftwareChange");
 					_brabeRoServiceRequestBaseData.SCKEY = 1;
@@ -1735,7 +1735,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.BRABERO.SoftwareChange", "SoftwareChange", value);
-					_brabeRoServiceRequestBaseData.SCKEY = ((ISoftwareChangeBase)value).SoftwareChangeKey;
+					_brabeRoServiceRequestBaseData.SCKEY = value.SoftwareChangeKey;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("SCKEY");
@@ -1771,11 +1771,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.BRABERO.BRABEROSystemLocation", "SystemLocation", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IComponentCode)(IHITSSystemLocation)oChild).Code = _brabeRoServiceRequestBaseData.SYSLOC;
+					((IHITSSystemLocation)oChild).Code = _brabeRoServiceRequestBaseData.SYSLOC;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.SYSLOC = ((IComponentCode)(IHITSSystemLocation)oChild).Code;
+					_brabeRoServiceRequestBaseData.SYSLOC = ((IHITSSystemLocation)oChild).Code;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("SYSLOC", _brabeRoServiceRequestBaseData.SYSLOC);
 				}
@@ -1790,13 +1790,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.SYSLOC != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.SYSLOC != ((IComponentCode)value).Code))
+				if ((value == null && _brabeRoServiceRequestBaseData.SYSLOC != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.SYSLOC != value.Code))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("SYSLOC");
 					propChange = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					this.RemoveChild("Welririx.BRABERO.BRABEROSystemLocation", "SystemLocation");
 					_brabeRoServiceRequestBaseData.SYSLOC = " ";
@@ -1804,7 +1804,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.BRABERO.BRABEROSystemLocation", "SystemLocation", value);
-					_brabeRoServiceRequestBaseData.SYSLOC = ((IComponentCode)value).Code;
+					_brabeRoServiceRequestBaseData.SYSLOC = value.Code;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("SYSLOC");
@@ -1840,11 +1840,11 @@ namespace Welririx.BRABERO.CustomerService
 				res = this.GetChild("Welririx.Resources.Employee", "TakenBy", out oChild, true); 
 				if (res[0].Code == 30L)
 				{
-					((IEmployeeBase)(IEmployee)oChild).EmployeeID = _brabeRoServiceRequestBaseData.TAKENBY;
+					((IEmployee)oChild).EmployeeID = _brabeRoServiceRequestBaseData.TAKENBY;
 				}
 				else if (oChild != null)
 				{
-					_brabeRoServiceRequestBaseData.TAKENBY = ((IEmployeeBase)(IEmployee)oChild).EmployeeID;
+					_brabeRoServiceRequestBaseData.TAKENBY = ((IEmployee)oChild).EmployeeID;
 					// raise the property changed event...
 					this.InternalOnPropertyChanged("TAKENBY", _brabeRoServiceRequestBaseData.TAKENBY);
 				}
@@ -1859,13 +1859,13 @@ namespace Welririx.BRABERO.CustomerService
 					this.LoadByKey();
 				#endregion
 				bool propChange = false;
-				if ((value == null && _brabeRoServiceRequestBaseData.TAKENBY != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.TAKENBY != ((IEmployeeBase)value).EmployeeID))
+				if ((value == null && _brabeRoServiceRequestBaseData.TAKENBY != NullDefault.StringDefault) || (value != null && _brabeRoServiceRequestBaseData.TAKENBY != value.EmployeeID))
 				{
 					_brabeRoServiceRequestBaseData.SetDirty("TAKENBY");
 					propChange = true;
 				}
 
-				if (value == null || ((IEmployeeBase)value).EmployeeID == "")
+				if (value == null || value.EmployeeID == "")
 				{
 					this.RemoveChild("Welririx.Resources.Employee", "TakenBy");
 					_brabeRoServiceRequestBaseData.TAKENBY = " ";
@@ -1873,7 +1873,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this.SetChild("Welririx.Resources.Employee", "TakenBy", value);
-					_brabeRoServiceRequestBaseData.TAKENBY = ((IEmployeeBase)value).EmployeeID;
+					_brabeRoServiceRequestBaseData.TAKENBY = value.EmployeeID;
 	
 				}
 				_brabeRoServiceRequestBaseData.SetNotNull("TAKENBY");

@@ -91,7 +91,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("FIXEDBY");
-					this._brabeRoServiceRequestBaseData.FIXEDBY = (string)value;
+					this._brabeRoServiceRequestBaseData.FIXEDBY = value;
 				}
 				if (bNotify)
 				{
@@ -133,7 +133,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("SOURCE");
-					this._brabeRoServiceRequestBaseData.SOURCE = (string)value;
+					this._brabeRoServiceRequestBaseData.SOURCE = value;
 				}
 				if (bNotify)
 				{
@@ -173,7 +173,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("INSPECTR");
-					this._brabeRoServiceRequestBaseData.INSPECTR = (string)value;
+					this._brabeRoServiceRequestBaseData.INSPECTR = value;
 				}
 				if (bNotify)
 				{
@@ -216,7 +216,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("LINKSERVNO");
-					this._brabeRoServiceRequestBaseData.LINKSERVNO = (int)value;
+					this._brabeRoServiceRequestBaseData.LINKSERVNO = value;
 				}
 				if (bNotify)
 				{
@@ -256,7 +256,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("PRI");
-					this._brabeRoServiceRequestBaseData.PRI = (string)value;
+					this._brabeRoServiceRequestBaseData.PRI = value;
 				}
 				if (bNotify)
 				{
@@ -296,7 +296,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("PROB");
-					this._brabeRoServiceRequestBaseData.PROB = (string)value;
+					this._brabeRoServiceRequestBaseData.PROB = value;
 				}
 				if (bNotify)
 				{
@@ -336,7 +336,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("RELPRI");
-					this._brabeRoServiceRequestBaseData.RELPRI = (string)value;
+					this._brabeRoServiceRequestBaseData.RELPRI = value;
 				}
 				if (bNotify)
 				{
@@ -376,7 +376,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("RESCODE");
-					this._brabeRoServiceRequestBaseData.RESCODE = (string)value;
+					this._brabeRoServiceRequestBaseData.RESCODE = value;
 				}
 				if (bNotify)
 				{
@@ -416,7 +416,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("RESP");
-					this._brabeRoServiceRequestBaseData.RESP = (string)value;
+					this._brabeRoServiceRequestBaseData.RESP = value;
 				}
 				if (bNotify)
 				{
@@ -457,7 +457,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("SERVNO");
-					this._brabeRoServiceRequestBaseData.SERVNO = (int)value;
+					this._brabeRoServiceRequestBaseData.SERVNO = value;
 				}
 				// The parent is told before listeners see the change, so any collection keyed on
 				// this number is updated before handlers run.
@@ -505,7 +505,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("SCKEY");
-					this._brabeRoServiceRequestBaseData.SCKEY = (int)value;
+					this._brabeRoServiceRequestBaseData.SCKEY = value;
 				}
 				if (bNotify)
 				{
@@ -545,7 +545,7 @@ namespace Welririx.BRABERO.CustomerService
 				else
 				{
 					this._brabeRoServiceRequestBaseData.SetNotNull("TAKENBY");
-					this._brabeRoServiceRequestBaseData.TAKENBY = (string)value;
+					this._brabeRoServiceRequestBaseData.TAKENBY = value;
 				}
 				if (bNotify)
 				{
@@ -1118,7 +1118,7 @@ namespace Welririx.BRABERO.CustomerService
 			this._brabeRoServiceRequestBaseData.INSPFLAG = NullDefault.StringDefault;
 			this._brabeRoServiceRequestBaseData.INSPNOTES = NullDefault.StringDefault;
 			this._brabeRoServiceRequestBaseData.LINKSERVNO = NullDefault.IntDefault;
-			this._brabeRoServiceRequestBaseData.LSTRECINSP = (short)1;
+			this._brabeRoServiceRequestBaseData.LSTRECINSP = 1;
 			this._brabeRoServiceRequestBaseData.MODBY = NullDefault.StringDefault;
 			this._brabeRoServiceRequestBaseData.MODDTTM = NullDefault.DateTimeDefault;
 			this._brabeRoServiceRequestBaseData.PRI = NullDefault.StringDefault;

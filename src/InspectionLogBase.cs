@@ -476,7 +476,7 @@ namespace Welririx.BRABERO.CustomerService
 		{ 
 			get
 			{
-				return (IComponentData)_inspectionLogBaseData;
+				return _inspectionLogBaseData;
 			} 
 		}
 
@@ -513,13 +513,13 @@ namespace Welririx.BRABERO.CustomerService
 
 			if (this.InspectedBy != null)
 			{
-				oChildResult = ((IComponent)this.InspectedBy).CheckInDatabase();
+				oChildResult = this.InspectedBy.CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(1873001, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", "InspectedBy")));
 					oResult = oResult.Add(oChildResult);
 				}
-				else if (this.IsDirty("INSPBY") && !((IComponent)this.InspectedBy).IsEffective && ((IReadOnlyComponent)this.InspectedBy).IsLoaded)
+				else if (this.IsDirty("INSPBY") && !this.InspectedBy.IsEffective && this.InspectedBy.IsLoaded)
 				{
 					oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", "InspectedBy")));
 				}
@@ -531,13 +531,13 @@ namespace Welririx.BRABERO.CustomerService
 
 			if (this.InspectionType != null)
 			{
-				oChildResult = ((IComponent)this.InspectionType).CheckInDatabase();
+				oChildResult = this.InspectionType.CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(1873002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
 					oResult = oResult.Add(oChildResult);
 				}
-				else if (this.IsDirty("INSPTY") && !((IComponent)this.InspectionType).IsEffective && ((IReadOnlyComponent)this.InspectionType).IsLoaded)
+				else if (this.IsDirty("INSPTY") && !this.InspectionType.IsEffective && this.InspectionType.IsLoaded)
 				{
 					oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
 				}
@@ -549,13 +549,13 @@ namespace Welririx.BRABERO.CustomerService
 
 			if (this.ServiceRequestNumber != null)
 			{
-				oChildResult = ((IComponent)this.ServiceRequestNumber).CheckInDatabase();
+				oChildResult = this.ServiceRequestNumber.CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Result(1873004, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", "ServiceRequestNumber")));
 					oResult = oResult.Add(oChildResult);
 				}
-				else if (this.IsDirty("SERVNO") && !((IComponent)this.ServiceRequestNumber).IsEffective && ((IReadOnlyComponent)this.ServiceRequestNumber).IsLoaded)
+				else if (this.IsDirty("SERVNO") && !this.ServiceRequestNumber.IsEffective && this.ServiceRequestNumber.IsLoaded)
 				{
 					oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", "ServiceRequestNumber")));
 				}

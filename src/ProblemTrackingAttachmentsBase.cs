@@ -61,11 +61,11 @@ namespace Welririx.BRABERO.CustomerService
             oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oChild, true);
             if (oResult[0].Code == 30)
             {
-               ((IAttachmentBase) ((IAttachment)oChild)).AttachmentKey = _problemTrackingAttachmentsBaseData.ATTCHMTKEY;
+               ((IAttachment)oChild).AttachmentKey = _problemTrackingAttachmentsBaseData.ATTCHMTKEY;
             }
             else if (oChild != null)
             {
-               _problemTrackingAttachmentsBaseData.ATTCHMTKEY = ((IAttachmentBase) ((IAttachment)oChild)).AttachmentKey;
+               _problemTrackingAttachmentsBaseData.ATTCHMTKEY = ((IAttachment)oChild).AttachmentKey;
                InternalOnPropertyChanged("ATTCHMTKEY", _problemTrackingAttachmentsBaseData.ATTCHMTKEY);
             }
 
@@ -77,7 +77,7 @@ namespace Welririx.BRABERO.CustomerService
             bool bNotifyParent = false;
             bool bPropChanged = false;
             
-            if (value == null && _problemTrackingAttachmentsBaseData.ATTCHMTKEY != NullDefault.IntDefault || value != null && _problemTrackingAttachmentsBaseData.ATTCHMTKEY != ((IAttachmentBase)value).AttachmentKey)
+            if (value == null && _problemTrackingAttachmentsBaseData.ATTCHMTKEY != NullDefault.IntDefault || value != null && _problemTrackingAttachmentsBaseData.ATTCHMTKEY != value.AttachmentKey)
             {
                _problemTrackingAttachmentsBaseData.SetDirty("ATTCHMTKEY");
                bPropChanged = true;
@@ -86,7 +86,7 @@ namespace Welririx.BRABERO.CustomerService
                bNotifyParent = true;
             }
             
-            if (value == null || ((IAttachmentBase)value).AttachmentKey == 0)
+            if (value == null || value.AttachmentKey == 0)
             {
                RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
                _problemTrackingAttachmentsBaseData.ATTCHMTKEY = 1;
@@ -94,7 +94,7 @@ namespace Welririx.BRABERO.CustomerService
             else
             {
                SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
-               _problemTrackingAttachmentsBaseData.ATTCHMTKEY = ((IAttachmentBase)value).AttachmentKey;
+               _problemTrackingAttachmentsBaseData.ATTCHMTKEY = value.AttachmentKey;
             }
             _problemTrackingAttachmentsBaseData.SetNotNull("ATTCHMTKEY");
    
@@ -161,11 +161,11 @@ namespace Welririx.BRABERO.CustomerService
             oResult = GetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", ref oChild, true);
             if (oResult[0].Code == 30)
             {
-               ((IHITSServiceRequestBase) ((IHITSServiceRequest)oChild)).ServiceRequestNumber = _problemTrackingAttachmentsBaseData.SERVNO;
+               ((IHITSServiceRequest)oChild).ServiceRequestNumber = _problemTrackingAttachmentsBaseData.SERVNO;
             }
             else if (oChild != null)
             {
-               _problemTrackingAttachmentsBaseData.SERVNO = ((IHITSServiceRequestBase) ((IHITSServiceRequest)oChild)).ServiceRequestNumber;
+               _problemTrackingAttachmentsBaseData.SERVNO = ((IHITSServiceRequest)oChild).ServiceRequestNumber;
                InternalOnPropertyChanged("SERVNO", _problemTrackingAttachmentsBaseData.SERVNO);
             }
 
@@ -177,7 +177,7 @@ namespace Welririx.BRABERO.CustomerService
             bool bNotifyParent = false;
             bool bPropChanged = false;
             
-            if (value == null && _problemTrackingAttachmentsBaseData.SERVNO != NullDefault.IntDefault || value != null && _problemTrackingAttachmentsBaseData.SERVNO != ((IHITSServiceRequestBase)value).ServiceRequestNumber)
+            if (value == null && _problemTrackingAttachmentsBaseData.SERVNO != NullDefault.IntDefault || value != null && _problemTrackingAttachmentsBaseData.SERVNO != value.ServiceRequestNumber)
             {
                _problemTrackingAttachmentsBaseData.SetDirty("SERVNO");
                bPropChanged = true;
@@ -186,7 +186,7 @@ namespace Welririx.BRABERO.CustomerService
                bNotifyParent = true;
             }
             
-            if (value == null || ((IHITSServiceRequestBase)value).ServiceRequestNumber == 0)
+            if (value == null || value.ServiceRequestNumber == 0)
             {
                RemoveChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber");
                _problemTrackingAttachmentsBaseData.SERVNO = 1;
@@ -194,7 +194,7 @@ namespace Welririx.BRABERO.CustomerService
             else
             {
                SetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", value);
-               _problemTrackingAttachmentsBaseData.SERVNO = ((IHITSServiceRequestBase)value).ServiceRequestNumber;
+               _problemTrackingAttachmentsBaseData.SERVNO = value.ServiceRequestNumber;
             }
             _problemTrackingAttachmentsBaseData.SetNotNull("SERVNO");
    
@@ -238,21 +238,21 @@ namespace Welririx.BRABERO.CustomerService
          oResult = base.CheckChildrenInDatabase();
          if (Attachment != null)
          {
-            oChildResult = ((IComponent)Attachment).CheckInDatabase();
+            oChildResult = Attachment.CheckInDatabase();
             if (!oChildResult.IsSuccess)
             {
-               oResult = oResult.Add(new Result(4397001, ResultSeverity.ValidationError, base.LoadLocalString((string)("Component_ErrorInvalidRecord"), (string[])(new string[]  
+               oResult = oResult.Add(new Result(4397001, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", new string[]  
                         {
-                            (string)("Attachment")
-                        }))));
+                            "Attachment"
+                        })));
                oResult = oResult.Add(oChildResult);
             }
-            else if (IsDirty("ATTCHMTKEY") && !((IComponent)Attachment).IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
+            else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && Attachment.IsLoaded)
             {
-               oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, base.LoadLocalString((string)("Component_ErrorNotEffective"), (string[])(new string[]  
+               oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorNotEffective", new string[]  
                         {
-                            (string)("Attachment")
-                        }))));
+                            "Attachment"
+                        })));
             }
             else
             {
@@ -261,21 +261,21 @@ namespace Welririx.BRABERO.CustomerService
          }
          if (ServiceRequestNumber != null)
          {
-            oChildResult = ((IComponent)ServiceRequestNumber).CheckInDatabase();
+            oChildResult = ServiceRequestNumber.CheckInDatabase();
             if (!oChildResult.IsSuccess)
             {
-               oResult = oResult.Add(new Result(4397003, ResultSeverity.ValidationError, base.LoadLocalString((string)("Component_ErrorInvalidRecord"), (string[])(new string[]  
+               oResult = oResult.Add(new Result(4397003, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", new string[]  
                         {
-                            (string)("ServiceRequestNumber")
-                        }))));
+                            "ServiceRequestNumber"
+                        })));
                oResult = oResult.Add(oChildResult);
             }
-            else if (IsDirty("SERVNO") && !((IComponent)ServiceRequestNumber).IsEffective && ((IReadOnlyComponent)ServiceRequestNumber).IsLoaded)
+            else if (IsDirty("SERVNO") && !ServiceRequestNumber.IsEffective && ServiceRequestNumber.IsLoaded)
             {
-               oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, base.LoadLocalString((string)("Component_ErrorNotEffective"), (string[])(new string[]  
+               oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorNotEffective", new string[]  
                         {
-                            (string)("ServiceRequestNumber")
-                        }))));
+                            "ServiceRequestNumber"
+                        })));
             }
             else
             {
@@ -492,12 +492,12 @@ namespace Welririx.BRABERO.CustomerService
                   oTable.PrimaryKeyColl.Add("SERVNO");
                   oTable.Columns.Add("SERVNO", oColTemp);
 
-                  m_SchemaTable = (SchemaTable)oTable;
+                  m_SchemaTable = oTable;
                }
             }
          }
    
-         oTable = (SchemaTable)m_SchemaTable;
+         oTable = m_SchemaTable;
          return oResult;
       }
 
@@ -557,12 +557,12 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.String", 
                             Convert.ToString(value)
-                        })));
+                        }));
                }
                break;
             case "ADDDTTM":
@@ -585,12 +585,12 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.DateTime", 
                             Convert.ToString(value)
-                        })));
+                        }));
                }
                break;
             case "ATTCHMTKEY":
@@ -615,12 +615,12 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.Int32", 
                             Convert.ToString(value)
-                        })));
+                        }));
                }
                break;
             case "DEFATTCHMT":
@@ -643,12 +643,12 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.String", 
                             Convert.ToString(value)
-                        })));
+                        }));
                }
                break;
             case "MODBY":
@@ -671,12 +671,12 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.String", 
                             Convert.ToString(value)
-                        })));
+                        }));
                }
                break;
             case "MODDTTM":
@@ -699,12 +699,12 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.DateTime", 
                             Convert.ToString(value)
-                        })));
+                        }));
                }
                break;
             case "SERVNO":
@@ -729,12 +729,12 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString((string)("Component_ErrorInvalidValue"), (string[])(new string[]  
+                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.Int32", 
                             Convert.ToString(value)
-                        })));
+                        }));
                }
                break;
             default: 

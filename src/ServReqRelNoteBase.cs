@@ -60,10 +60,10 @@ namespace Welririx.BRABERO.CustomerService {
 
                 r = base.GetChild("Welririx.BRABERO.ReleaseNote", "ReleaseNoteKey", ref s, true);
                 if ((r[0].Code == 30)) {
-                    ((Welririx.BRABERO.IReleaseNoteBase)(((Welririx.BRABERO.IReleaseNote)(s)))).ReleaseNoteKey = _servReqRelNoteBaseData.NOTEKEY;
+                    ((Welririx.BRABERO.IReleaseNote)(s)).ReleaseNoteKey = _servReqRelNoteBaseData.NOTEKEY;
                 }
                 else if ((s != null)) {
-                    _servReqRelNoteBaseData.NOTEKEY = ((Welririx.BRABERO.IReleaseNoteBase)(((Welririx.BRABERO.IReleaseNote)(s)))).ReleaseNoteKey;
+                    _servReqRelNoteBaseData.NOTEKEY = ((Welririx.BRABERO.IReleaseNote)(s)).ReleaseNoteKey;
                     base.InternalOnPropertyChanged("NOTEKEY", _servReqRelNoteBaseData.NOTEKEY);
                 }
                 return ((Welririx.BRABERO.IReleaseNote)(s));
@@ -77,7 +77,7 @@ namespace Welririx.BRABERO.CustomerService {
                 if ((((value == null) 
                              && (_servReqRelNoteBaseData.NOTEKEY != Welririx.Core.Business.NullDefault.IntDefault)) 
                             || ((value != null) 
-                            && (_servReqRelNoteBaseData.NOTEKEY != ((Welririx.BRABERO.IReleaseNoteBase)(value)).ReleaseNoteKey)))) {
+                            && (_servReqRelNoteBaseData.NOTEKEY != value.ReleaseNoteKey)))) {
                     _servReqRelNoteBaseData.SetDirty("NOTEKEY");
                     bPropChanged = true;
                     this.IsValid = false;
@@ -87,13 +87,13 @@ namespace Welririx.BRABERO.CustomerService {
 
                 // If the value is null
                 if (((value == null) 
-                            || (((Welririx.BRABERO.IReleaseNoteBase)(value)).ReleaseNoteKey == 0))) {
+                            || (value.ReleaseNoteKey == 0))) {
                     base.RemoveChild("Welririx.BRABERO.ReleaseNote", "ReleaseNoteKey");
                     _servReqRelNoteBaseData.NOTEKEY = 1;
                 }
                 else {
-                    base.SetChild("Welririx.BRABERO.ReleaseNote", "ReleaseNoteKey", ((Welririx.Core.Business.IComponent)(value)));
-                    _servReqRelNoteBaseData.NOTEKEY = ((Welririx.BRABERO.IReleaseNoteBase)(value)).ReleaseNoteKey;
+                    base.SetChild("Welririx.BRABERO.ReleaseNote", "ReleaseNoteKey", value);
+                    _servReqRelNoteBaseData.NOTEKEY = value.ReleaseNoteKey;
                 }
                 _servReqRelNoteBaseData.SetNotNull("NOTEKEY");
 
@@ -123,10 +123,10 @@ namespace Welririx.BRABERO.CustomerService {
 
                 r = base.GetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", ref s, true);
                 if ((r[0].Code == 30)) {
-                    ((Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)(((Welririx.BRABERO.CustomerService.IHITSServiceRequest)(s)))).ServiceRequestNumber = _servReqRelNoteBaseData.SERVNO;
+                    ((Welririx.BRABERO.CustomerService.IHITSServiceRequest)(s)).ServiceRequestNumber = _servReqRelNoteBaseData.SERVNO;
                 }
                 else if ((s != null)) {
-                    _servReqRelNoteBaseData.SERVNO = ((Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)(((Welririx.BRABERO.CustomerService.IHITSServiceRequest)(s)))).ServiceRequestNumber;
+                    _servReqRelNoteBaseData.SERVNO = ((Welririx.BRABERO.CustomerService.IHITSServiceRequest)(s)).ServiceRequestNumber;
                     base.InternalOnPropertyChanged("SERVNO", _servReqRelNoteBaseData.SERVNO);
                 }
                 return ((Welririx.BRABERO.CustomerService.IHITSServiceRequest)(s));
@@ -140,7 +140,7 @@ namespace Welririx.BRABERO.CustomerService {
                 if ((((value == null) 
                              && (_servReqRelNoteBaseData.SERVNO != Welririx.Core.Business.NullDefault.IntDefault)) 
                             || ((value != null) 
-                            && (_servReqRelNoteBaseData.SERVNO != ((Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)(value)).ServiceRequestNumber)))) {
+                            && (_servReqRelNoteBaseData.SERVNO != value.ServiceRequestNumber)))) {
                     _servReqRelNoteBaseData.SetDirty("SERVNO");
                     bPropChanged = true;
                     this.IsValid = false;
@@ -150,13 +150,13 @@ namespace Welririx.BRABERO.CustomerService {
 
                 // If the value is null
                 if (((value == null) 
-                            || (((Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)(value)).ServiceRequestNumber == 0))) {
+                            || (value.ServiceRequestNumber == 0))) {
                     base.RemoveChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber");
                     _servReqRelNoteBaseData.SERVNO = 1;
                 }
                 else {
-                    base.SetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", ((Welririx.Core.Business.IComponent)(value)));
-                    _servReqRelNoteBaseData.SERVNO = ((Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)(value)).ServiceRequestNumber;
+                    base.SetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", value);
+                    _servReqRelNoteBaseData.SERVNO = value.ServiceRequestNumber;
                 }
                 _servReqRelNoteBaseData.SetNotNull("SERVNO");
 
@@ -196,14 +196,14 @@ namespace Welririx.BRABERO.CustomerService {
             Welririx.Core.Result s = Welririx.Core.Result.Success;
             r = base.CheckChildrenInDatabase();
             if ((this.ReleaseNoteKey != null)) {
-                s = ((Welririx.Core.Business.IComponent)(this.ReleaseNoteKey)).CheckInDatabase();
+                s = this.ReleaseNoteKey.CheckInDatabase();
                 if (!s.IsSuccess) {
                     r = r.Add(new Welririx.Core.Result(4419001, Welririx.Core.ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", "ReleaseNoteKey")));
                     r = r.Add(s);
                 }
                 else {
                     if ((this.IsDirty("NOTEKEY") 
-                                && (!((Welririx.Core.Business.IComponent)(this.ReleaseNoteKey)).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)(this.ReleaseNoteKey)).IsLoaded))) {
+                                && (!this.ReleaseNoteKey.IsEffective && this.ReleaseNoteKey.IsLoaded))) {
                         r = r.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorNotEffective", "ReleaseNoteKey")));
                     }
                     else {
@@ -212,14 +212,14 @@ namespace Welririx.BRABERO.CustomerService {
                 }
             }
             if ((this.ServiceRequestNumber != null)) {
-                s = ((Welririx.Core.Business.IComponent)(this.ServiceRequestNumber)).CheckInDatabase();
+                s = this.ServiceRequestNumber.CheckInDatabase();
                 if (!s.IsSuccess) {
                     r = r.Add(new Welririx.Core.Result(4419003, Welririx.Core.ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", "ServiceRequestNumber")));
                     r = r.Add(s);
                 }
                 else {
                     if ((this.IsDirty("SERVNO") 
-                                && (!((Welririx.Core.Business.IComponent)(this.ServiceRequestNumber)).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)(this.ServiceRequestNumber)).IsLoaded))) {
+                                && (!this.ServiceRequestNumber.IsEffective && this.ServiceRequestNumber.IsLoaded))) {
                         r = r.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorNotEffective", "ServiceRequestNumber")));
                     }
                     else {

@@ -327,7 +327,6 @@ namespace Welririx.BRABERO.CustomerService
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result warnings = Result.Success;
 			
 			result = base.CheckAllRequired();
 			

@@ -1956,7 +1956,6 @@ namespace Welririx.BRABERO.CustomerService
 		{
 			// Local variable declarations...
 			Result returnResult           = Result.Success;
-			Result localResult            = Result.Success;
 
 			returnResult = base.CheckAllRequired();
 

@@ -488,7 +488,6 @@ namespace Welririx.BRABERO.CustomerService
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result oChildResult = Result.Success;
 			result = base.CheckAllRequired();
 
 			if (this.IsNull("CSTINSPKEY"))

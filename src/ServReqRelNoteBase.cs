@@ -185,7 +185,6 @@ namespace Welririx.BRABERO.CustomerService {
         
         protected override Welririx.Core.Result CheckAllRequired() {
             Welririx.Core.Result r = Welririx.Core.Result.Success;
-            Welririx.Core.Result s = Welririx.Core.Result.Success;
 
             r = base.CheckAllRequired();
             return r;

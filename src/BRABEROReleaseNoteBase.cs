@@ -127,7 +127,7 @@ namespace Welririx.BRABERO.CustomerService
 			}
 			set
 			{
-				bool changed = false;
+				bool notifyParent = false;
 
 				bool doNotify = false;
 
@@ -137,7 +137,7 @@ namespace Welririx.BRABERO.CustomerService
 					doNotify = true;
 					IsValid = false;
 					IsLoaded = false;
-					changed = true;
+					notifyParent = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -151,7 +151,7 @@ namespace Welririx.BRABERO.CustomerService
 					_brabeRoReleaseNoteBaseData.CSTRELKEY = value;
 				}
 
-				if (changed)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}
@@ -173,7 +173,7 @@ namespace Welririx.BRABERO.CustomerService
 				}
 
 				Result res = null;
-				IComponent obj = null;
+				IComponent oChild = null;
 
 				if(_brabeRoReleaseNoteBaseData.NOTEKEY == NullDefault.IntDefault)
 				    {
@@ -181,19 +181,19 @@ namespace Welririx.BRABERO.CustomerService
 					_brabeRoReleaseNoteBaseData.SetNotNull("NOTEKEY");
 				}
 
-				res = GetChild("Welririx.BRABERO.ReleaseNote", "ReleaseNote", ref obj, true);
+				res = GetChild("Welririx.BRABERO.ReleaseNote", "ReleaseNote", ref oChild, true);
 
 				if (res[0].Code == 30)
 				{
-					((global::Welririx.BRABERO.IReleaseNote)obj).ReleaseNoteKey = _brabeRoReleaseNoteBaseData.NOTEKEY;
+					((global::Welririx.BRABERO.IReleaseNote)oChild).ReleaseNoteKey = _brabeRoReleaseNoteBaseData.NOTEKEY;
 				}
-				else if (obj != null)
+				else if (oChild != null)
 				{
-					_brabeRoReleaseNoteBaseData.NOTEKEY = ((global::Welririx.BRABERO.IReleaseNote)obj).ReleaseNoteKey;
+					_brabeRoReleaseNoteBaseData.NOTEKEY = ((global::Welririx.BRABERO.IReleaseNote)oChild).ReleaseNoteKey;
 					InternalOnPropertyChanged("NOTEKEY", _brabeRoReleaseNoteBaseData.NOTEKEY);
 				}
 
-				return (global::Welririx.BRABERO.IReleaseNote)(obj);
+				return (global::Welririx.BRABERO.IReleaseNote)(oChild);
 		}
 			set
 			{
@@ -241,7 +241,7 @@ namespace Welririx.BRABERO.CustomerService
 				}
 
 				Result res = null;
-				IComponent obj = null;
+				IComponent oChild = null;
 
 				if(_brabeRoReleaseNoteBaseData.SERVNO == NullDefault.IntDefault)
 				    {
@@ -249,19 +249,19 @@ namespace Welririx.BRABERO.CustomerService
 					_brabeRoReleaseNoteBaseData.SetNotNull("SERVNO");
 				}
 
-				res = GetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", ref obj, true);
+				res = GetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", ref oChild, true);
 
 				if (res[0].Code == 30)
 				{
-					((global::Welririx.BRABERO.CustomerService.IHITSServiceRequest)obj).ServiceRequestNumber = _brabeRoReleaseNoteBaseData.SERVNO;
+					((global::Welririx.BRABERO.CustomerService.IHITSServiceRequest)oChild).ServiceRequestNumber = _brabeRoReleaseNoteBaseData.SERVNO;
 				}
-				else if (obj != null)
+				else if (oChild != null)
 				{
-					_brabeRoReleaseNoteBaseData.SERVNO = ((global::Welririx.BRABERO.CustomerService.IHITSServiceRequest)obj).ServiceRequestNumber;
+					_brabeRoReleaseNoteBaseData.SERVNO = ((global::Welririx.BRABERO.CustomerService.IHITSServiceRequest)oChild).ServiceRequestNumber;
 					InternalOnPropertyChanged("SERVNO", _brabeRoReleaseNoteBaseData.SERVNO);
 				}
 
-				return (global::Welririx.BRABERO.CustomerService.IHITSServiceRequest)(obj);
+				return (global::Welririx.BRABERO.CustomerService.IHITSServiceRequest)(oChild);
 		}
 			set
 			{

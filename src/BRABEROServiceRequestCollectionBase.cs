@@ -439,7 +439,7 @@ namespace Welririx.BRABERO.CustomerService
 			// reloads by the new number instead of returning fields of the previous record.
 			set
 			{
-				bool bNotify = false;
+				bool bNotifyParent = false;
 				bool bNotifyKeyChange = false;
 				if (this._brabeRoServiceRequestBaseData.SERVNO != value)
 				{
@@ -447,7 +447,7 @@ namespace Welririx.BRABERO.CustomerService
 					bNotifyKeyChange = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					bNotify = true;
+					bNotifyParent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -461,7 +461,7 @@ namespace Welririx.BRABERO.CustomerService
 				}
 				// The parent is told before listeners see the change, so any collection keyed on
 				// this number is updated before handlers run.
-				if (bNotify)
+				if (bNotifyParent)
 				{
 					this.NotifyParent();
 				}

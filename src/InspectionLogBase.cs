@@ -231,23 +231,23 @@ namespace Welririx.BRABERO.CustomerService
 			{
 				if (CanAutoLoad("INSPBY")) LoadByKey();
 				Result result = null;
-				IComponent otemp = null;
+				IComponent oChild = null;
 				if (_inspectionLogBaseData.INSPBY == NullDefault.StringDefault)
 				{
 					_inspectionLogBaseData.INSPBY = " ";
 					_inspectionLogBaseData.SetNotNull("INSPBY");
 				}
-				result = GetChild("Welririx.Resources.Employee", "InspectedBy", ref otemp, true);
+				result = GetChild("Welririx.Resources.Employee", "InspectedBy", ref oChild, true);
 				if (result[0].Code == 30)
 				{
-					((Welririx.Resources.IEmployeeBase)otemp).EmployeeID = _inspectionLogBaseData.INSPBY;
+					((Welririx.Resources.IEmployeeBase)oChild).EmployeeID = _inspectionLogBaseData.INSPBY;
 				}
-				else if (otemp != null)
+				else if (oChild != null)
 				{
-					_inspectionLogBaseData.INSPBY = ((Welririx.Resources.IEmployeeBase)otemp).EmployeeID;
+					_inspectionLogBaseData.INSPBY = ((Welririx.Resources.IEmployeeBase)oChild).EmployeeID;
 					InternalOnPropertyChanged("INSPBY", _inspectionLogBaseData.INSPBY);
 				}
-				return (IEmployee)otemp;
+				return (IEmployee)oChild;
 			}
 			set
 			{
@@ -321,23 +321,23 @@ namespace Welririx.BRABERO.CustomerService
 			{
 				if (CanAutoLoad("INSPTY")) LoadByKey();
 				Result result = null;
-				IComponent otemp = null;
+				IComponent oChild = null;
 				if (_inspectionLogBaseData.INSPTY == NullDefault.StringDefault)
 				{
 					_inspectionLogBaseData.INSPTY = " ";
 					_inspectionLogBaseData.SetNotNull("INSPTY");
 				}
-				result = GetChild("Welririx.BRABERO.BRABEROLogPosition", "InspectionType", ref otemp, true);
+				result = GetChild("Welririx.BRABERO.BRABEROLogPosition", "InspectionType", ref oChild, true);
 				if (result[0].Code == 30)
 				{
-					((Welririx.Core.Business.IComponentCode)otemp).Code = _inspectionLogBaseData.INSPTY;
+					((Welririx.Core.Business.IComponentCode)oChild).Code = _inspectionLogBaseData.INSPTY;
 				}
-				else if (otemp != null)
+				else if (oChild != null)
 				{
-					_inspectionLogBaseData.INSPTY = ((Welririx.Core.Business.IComponentCode)otemp).Code;
+					_inspectionLogBaseData.INSPTY = ((Welririx.Core.Business.IComponentCode)oChild).Code;
 					InternalOnPropertyChanged("INSPTY", _inspectionLogBaseData.INSPTY);
 				}
-				return (IHITSLogPosition)otemp;
+				return (IHITSLogPosition)oChild;
 			}
 			set
 			{
@@ -375,23 +375,23 @@ namespace Welririx.BRABERO.CustomerService
 			{
 				if (CanAutoLoad("SERVNO")) LoadByKey();
 				Result result = null;
-				IComponent otemp = null;
+				IComponent oChild = null;
 				if (_inspectionLogBaseData.SERVNO == NullDefault.IntDefault)
 				{
 					_inspectionLogBaseData.SERVNO = 1;
 					_inspectionLogBaseData.SetNotNull("SERVNO");
 				}
-				result = GetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", ref otemp, true);
+				result = GetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", ref oChild, true);
 				if (result[0].Code == 30)
 				{
-					((Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)otemp).ServiceRequestNumber = _inspectionLogBaseData.SERVNO;
+					((Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)oChild).ServiceRequestNumber = _inspectionLogBaseData.SERVNO;
 				}
-				else if (otemp != null)
+				else if (oChild != null)
 				{
-					_inspectionLogBaseData.SERVNO = ((Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)otemp).ServiceRequestNumber;
+					_inspectionLogBaseData.SERVNO = ((Welririx.BRABERO.CustomerService.IHITSServiceRequestBase)oChild).ServiceRequestNumber;
 					InternalOnPropertyChanged("SERVNO", _inspectionLogBaseData.SERVNO);
 				}
-				return (IHITSServiceRequest)otemp;
+				return (IHITSServiceRequest)oChild;
 			}
 			set
 			{

@@ -533,7 +533,7 @@ namespace Welririx.BRABERO.CustomerService
       /// <exception cref="Core.NoSuchFieldException">if a specified type column doesn't exist</exception>
       public override Result SetDataValue(string name, object value)
       {
-         Result slReturnResult = Result.Success;
+         Result oResult = Result.Success;
 
          switch (name.ToUpper())
          {
@@ -557,7 +557,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
+                  oResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.String", 
@@ -585,7 +585,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
+                  oResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.DateTime", 
@@ -615,7 +615,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
+                  oResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.Int32", 
@@ -643,7 +643,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
+                  oResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.String", 
@@ -671,7 +671,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
+                  oResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.String", 
@@ -699,7 +699,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
+                  oResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.DateTime", 
@@ -729,7 +729,7 @@ namespace Welririx.BRABERO.CustomerService
                }
                else
                {
-                  slReturnResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
+                  oResult = new Result(ResultCode.COMPONENT_INVALID_FIELD_DATA, base.LoadLocalString("Component_ErrorInvalidValue", new string[]  
                         {
                             name, 
                             "System.Int32", 
@@ -738,10 +738,10 @@ namespace Welririx.BRABERO.CustomerService
                }
                break;
             default: 
-               slReturnResult = base.SetDataValue(name, value);
+               oResult = base.SetDataValue(name, value);
                break;
          }
-         return slReturnResult;
+         return oResult;
       }
    
       /// <summary>Set values to program defaults</summary>

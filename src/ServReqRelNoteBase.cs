@@ -50,7 +50,7 @@ namespace Welririx.BRABERO.CustomerService {
         public virtual Welririx.BRABERO.IReleaseNote ReleaseNoteKey {
             get {
                 Welririx.Core.Result r = null;
-                Welririx.Core.Business.IComponent s = null;
+                Welririx.Core.Business.IComponent oChild = null;
 
                 // If data field is invalid then set it to 1 (null).
                 if ((_servReqRelNoteBaseData.NOTEKEY == Welririx.Core.Business.NullDefault.IntDefault)) {
@@ -58,15 +58,15 @@ namespace Welririx.BRABERO.CustomerService {
                     _servReqRelNoteBaseData.SetNotNull("NOTEKEY");
                 }
 
-                r = base.GetChild("Welririx.BRABERO.ReleaseNote", "ReleaseNoteKey", ref s, true);
+                r = base.GetChild("Welririx.BRABERO.ReleaseNote", "ReleaseNoteKey", ref oChild, true);
                 if ((r[0].Code == 30)) {
-                    ((Welririx.BRABERO.IReleaseNote)(s)).ReleaseNoteKey = _servReqRelNoteBaseData.NOTEKEY;
+                    ((Welririx.BRABERO.IReleaseNote)(oChild)).ReleaseNoteKey = _servReqRelNoteBaseData.NOTEKEY;
                 }
-                else if ((s != null)) {
-                    _servReqRelNoteBaseData.NOTEKEY = ((Welririx.BRABERO.IReleaseNote)(s)).ReleaseNoteKey;
+                else if ((oChild != null)) {
+                    _servReqRelNoteBaseData.NOTEKEY = ((Welririx.BRABERO.IReleaseNote)(oChild)).ReleaseNoteKey;
                     base.InternalOnPropertyChanged("NOTEKEY", _servReqRelNoteBaseData.NOTEKEY);
                 }
-                return ((Welririx.BRABERO.IReleaseNote)(s));
+                return ((Welririx.BRABERO.IReleaseNote)(oChild));
             }
             set {
                 bool bNotify = false;
@@ -113,7 +113,7 @@ namespace Welririx.BRABERO.CustomerService {
         public virtual Welririx.BRABERO.CustomerService.IHITSServiceRequest ServiceRequestNumber {
             get {
                 Welririx.Core.Result r = null;
-                Welririx.Core.Business.IComponent s = null;
+                Welririx.Core.Business.IComponent oChild = null;
 
                 // If data field is invalid then set it to 1 (null).
                 if ((_servReqRelNoteBaseData.SERVNO == Welririx.Core.Business.NullDefault.IntDefault)) {
@@ -121,15 +121,15 @@ namespace Welririx.BRABERO.CustomerService {
                     _servReqRelNoteBaseData.SetNotNull("SERVNO");
                 }
 
-                r = base.GetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", ref s, true);
+                r = base.GetChild("Welririx.BRABERO.CustomerService.BRABEROServiceRequest", "ServiceRequestNumber", ref oChild, true);
                 if ((r[0].Code == 30)) {
-                    ((Welririx.BRABERO.CustomerService.IHITSServiceRequest)(s)).ServiceRequestNumber = _servReqRelNoteBaseData.SERVNO;
+                    ((Welririx.BRABERO.CustomerService.IHITSServiceRequest)(oChild)).ServiceRequestNumber = _servReqRelNoteBaseData.SERVNO;
                 }
-                else if ((s != null)) {
-                    _servReqRelNoteBaseData.SERVNO = ((Welririx.BRABERO.CustomerService.IHITSServiceRequest)(s)).ServiceRequestNumber;
+                else if ((oChild != null)) {
+                    _servReqRelNoteBaseData.SERVNO = ((Welririx.BRABERO.CustomerService.IHITSServiceRequest)(oChild)).ServiceRequestNumber;
                     base.InternalOnPropertyChanged("SERVNO", _servReqRelNoteBaseData.SERVNO);
                 }
-                return ((Welririx.BRABERO.CustomerService.IHITSServiceRequest)(s));
+                return ((Welririx.BRABERO.CustomerService.IHITSServiceRequest)(oChild));
             }
             set {
                 bool bNotify = false;
@@ -192,13 +192,13 @@ namespace Welririx.BRABERO.CustomerService {
         
         protected override Welririx.Core.Result CheckChildrenInDatabase() {
             Welririx.Core.Result r = Welririx.Core.Result.Success;
-            Welririx.Core.Result s = Welririx.Core.Result.Success;
+            Welririx.Core.Result oChildResult = Welririx.Core.Result.Success;
             r = base.CheckChildrenInDatabase();
             if ((this.ReleaseNoteKey != null)) {
-                s = this.ReleaseNoteKey.CheckInDatabase();
-                if (!s.IsSuccess) {
+                oChildResult = this.ReleaseNoteKey.CheckInDatabase();
+                if (!oChildResult.IsSuccess) {
                     r = r.Add(new Welririx.Core.Result(4419001, Welririx.Core.ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", "ReleaseNoteKey")));
-                    r = r.Add(s);
+                    r = r.Add(oChildResult);
                 }
                 else {
                     if ((this.IsDirty("NOTEKEY") 
@@ -211,10 +211,10 @@ namespace Welririx.BRABERO.CustomerService {
                 }
             }
             if ((this.ServiceRequestNumber != null)) {
-                s = this.ServiceRequestNumber.CheckInDatabase();
-                if (!s.IsSuccess) {
+                oChildResult = this.ServiceRequestNumber.CheckInDatabase();
+                if (!oChildResult.IsSuccess) {
                     r = r.Add(new Welririx.Core.Result(4419003, Welririx.Core.ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", "ServiceRequestNumber")));
-                    r = r.Add(s);
+                    r = r.Add(oChildResult);
                 }
                 else {
                     if ((this.IsDirty("SERVNO") 

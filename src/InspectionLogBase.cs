@@ -467,9 +467,7 @@ namespace Welririx.BRABERO.CustomerService
 
 		//-------------------------------------------------------------------
 		/// <summary>
-		/// When apply this attribute in your component property or 
-		/// method, Welririx client framework will have chances 
-		/// to scan your targets and work according 
+		/// Gets the underlying data store, which is a disconnected record.
 		/// </summary>
 		[ClientVisibility(ClientVisibility.VisibilityLevel.DisplayNotAvailable)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore

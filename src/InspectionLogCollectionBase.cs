@@ -407,11 +407,8 @@ namespace Welririx.BRABERO.CustomerService
 		}
 
 		/// <summary>
-		/// Generic function to set the unique card key field (defaulted to KEY).
+		/// Sets every field of the collection's filter to its null default.
 		/// </summary>
-		/// <remarks>Default values are set for each instance collection and should include any mandatory
-		/// default field values within the base table.  This function should not refresh any fields if
-		/// the data currently has its IsEmpty flag set to False.</remarks>
 		public override void SetDefaultValues()
 		{
 			_inspectionLogBaseData.ADDBY = NullDefault.StringDefault;

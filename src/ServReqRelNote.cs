@@ -43,7 +43,7 @@ namespace Welririx.BRABERO.CustomerService {
         /// <summary>
         /// Delete the component from the database
         /// </summary>
-        [Obsolete("This method has been deprecated, use the Add method")]
+        [Obsolete("This method has been deprecated, use the Delete method")]
         public Result DeleteReleaseNote() {
             // Same as calling Delete directly, including its transaction handling.
             return this.Delete();

@@ -301,7 +301,7 @@ namespace Welririx.BRABERO.CustomerService {
         /// <summary>
         /// Retrieves the SchemaTable information for this class.
         /// </summary>
-        /// <returns>The SchemaColumn class represents the SchemaTable for this component.</returns>
+        /// <returns>A Result object; oTable holds the SchemaTable for this component.</returns>
         public static Welririx.Core.Result GetSchemaTable(out Welririx.Core.Data.SchemaTable oTable) {
             Welririx.Core.Result r = Welririx.Core.Result.Success;
             if ((m_SchemaTable == null)) {

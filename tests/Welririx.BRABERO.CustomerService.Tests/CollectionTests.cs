@@ -32,7 +32,7 @@ namespace Welririx.BRABERO.CustomerService.Tests
 		}
 
 		[Fact]
-		public void Job9_EachRequestListsOnlyItsOwnRows()
+		public void EachRequestListsOnlyItsOwnRows()
 		{
 			BRABEROServiceRequest first = AddRequest("HI", "E1");
 			BRABEROServiceRequest second = AddRequest("HI", "E1");
@@ -52,7 +52,7 @@ namespace Welririx.BRABERO.CustomerService.Tests
 		}
 
 		[Fact]
-		public void Job10_RequestsAreFoundByEveryFieldSet()
+		public void RequestsAreFoundByEveryFieldSet()
 		{
 			int hiE1 = AddRequest("HI", "E1").ServiceRequestNumber;
 			int hiE2 = AddRequest("HI", "E2").ServiceRequestNumber;

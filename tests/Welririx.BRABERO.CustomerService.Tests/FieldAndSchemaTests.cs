@@ -7,7 +7,7 @@ namespace Welririx.BRABERO.CustomerService.Tests
 	public class FieldAndSchemaTests
 	{
 		[Fact]
-		public void Job11_FieldsAreReadAndWrittenByColumnName()
+		public void FieldsAreReadAndWrittenByColumnName()
 		{
 			BRABEROServiceRequest request = new BRABEROServiceRequest();
 			Assert.True(request.SetDataValue("comments", "door sticks").IsSuccess);
@@ -36,7 +36,7 @@ namespace Welririx.BRABERO.CustomerService.Tests
 		}
 
 		[Fact]
-		public void Job12_TablesAreDescribedAsDeclared()
+		public void TablesAreDescribedAsDeclared()
 		{
 			Assert.True(BRABEROServiceRequest.GetSchemaTable(out SchemaTable table).IsSuccess);
 			Assert.Equal("ZCSTPROB", table.Name);

@@ -31,7 +31,7 @@ namespace Welririx.BRABERO.CustomerService.Tests
 		}
 
 		[Fact]
-		public void Job1_AddStoresARequestUnderANewNumber()
+		public void AddStoresARequestUnderANewNumber()
 		{
 			BRABEROServiceRequest request = AddRequest();
 			Assert.True(request.ServiceRequestNumber > 1);
@@ -39,7 +39,7 @@ namespace Welririx.BRABERO.CustomerService.Tests
 		}
 
 		[Fact]
-		public void Job1_AnUnknownLookupCodeFailsAndStoresNothing()
+		public void AnUnknownLookupCodeFailsAndStoresNothing()
 		{
 			BRABEROServiceRequest request = new BRABEROServiceRequest { Priority = new BRABEROPriority { Code = "ZZ" } };
 			Result result = request.Add();
@@ -50,7 +50,7 @@ namespace Welririx.BRABERO.CustomerService.Tests
 		}
 
 		[Fact]
-		public void Job2_ARequestLoadsByNumberWithItsLookups()
+		public void ARequestLoadsByNumberWithItsLookups()
 		{
 			int number = AddRequest().ServiceRequestNumber;
 			IHITSServiceRequest found = (IHITSServiceRequest)ServerApplication.NewComponent(RequestMoniker, null, null);
@@ -67,7 +67,7 @@ namespace Welririx.BRABERO.CustomerService.Tests
 		}
 
 		[Fact]
-		public void Job3_UpdateStoresChangedFieldsAndLookups()
+		public void UpdateStoresChangedFieldsAndLookups()
 		{
 			Assert.True(new BRABEROPriority { Code = "LO" }.Add().IsSuccess);
 			BRABEROServiceRequest request = new BRABEROServiceRequest { ServiceRequestNumber = AddRequest().ServiceRequestNumber };
@@ -102,13 +102,13 @@ namespace Welririx.BRABERO.CustomerService.Tests
 		}
 
 		[Fact]
-		public void Job4_DeletingARequestIsRefused()
+		public void DeletingARequestIsRefused()
 		{
 			Assert.Throws<NotImplementedException>(() => AddRequest().Delete());
 		}
 
 		[Fact]
-		public void Job5_AnInspectionLogIsStoredMarksItsRequestAndIsDeleted()
+		public void AnInspectionLogIsStoredMarksItsRequestAndIsDeleted()
 		{
 			BRABEROServiceRequest request = AddRequest();
 			InspectionLog log = new InspectionLog { ServiceRequestNumber = request, Comments = "checked", InspectedBy = new Employee { EmployeeID = "E1" } };
@@ -125,7 +125,7 @@ namespace Welririx.BRABERO.CustomerService.Tests
 		}
 
 		[Fact]
-		public void Job6_AReleaseNoteIsAttachedAndDetached()
+		public void AReleaseNoteIsAttachedAndDetached()
 		{
 			Assert.True(new ReleaseNote { ReleaseNoteKey = 7 }.Add().IsSuccess);
 			BRABEROReleaseNote link = new BRABEROReleaseNote { ReleaseNote = new ReleaseNote { ReleaseNoteKey = 7 }, ServiceRequestNumber = AddRequest() };
@@ -140,7 +140,7 @@ namespace Welririx.BRABERO.CustomerService.Tests
 		}
 
 		[Fact]
-		public void Job7_ARequestAndAReleaseNoteAreLinkedAndUnlinked()
+		public void ARequestAndAReleaseNoteAreLinkedAndUnlinked()
 		{
 			Assert.True(new ReleaseNote { ReleaseNoteKey = 7 }.Add().IsSuccess);
 			BRABEROServiceRequest request = AddRequest();
@@ -180,7 +180,7 @@ namespace Welririx.BRABERO.CustomerService.Tests
 		}
 
 		[Fact]
-		public void Job8_AnAttachmentIsLinkedToARequest()
+		public void AnAttachmentIsLinkedToARequest()
 		{
 			Assert.True(new Attachment { AttachmentKey = 5 }.Add().IsSuccess);
 			BRABEROServiceRequest request = AddRequest();
